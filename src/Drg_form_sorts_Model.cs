@@ -1,0 +1,45 @@
+using System;
+
+namespace Models.valvanix
+{
+    /// <summary>
+    /// 药品制剂分类档
+    /// </summary>
+    [SqlSugar.SugarTable("drg_form_sorts")]
+    public class Drg_form_sorts_Model
+    {
+        /// <summary>
+        /// 药品制剂ID
+        /// </summary>
+        [SqlSugar.SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int drg_form_id { get; set; }
+        /// <summary>
+        /// 药品制剂名称
+        /// </summary>
+        public string form_name { get; set; }
+        /// <summary>
+        /// 输入码
+        /// </summary>
+        public string input_code { get; set; }
+        /// <summary>
+        /// 有效标志
+        /// </summary>
+        public bool? is_active { get; set; }
+        /// <summary>
+        /// 最后数据修改者ID
+        /// </summary>
+        public int last_update_operator { get; set; }
+        /// <summary>
+        /// 最后数据修改终端ID
+        /// </summary>
+        public int last_update_station { get; set; }
+        /// <summary>
+        /// 最后数据版本
+        /// </summary>
+        public int last_update_version { get; set; }
+        /// <summary>
+        /// 最后数据修改时间
+        /// </summary>
+        public DateTime last_update_time { get; set; }
+    }
+}
