@@ -69,7 +69,7 @@ namespace DXApp.Common.医保
     public static class YBRequestHelper
     {
         // 静态RestClient实例
-        private static readonly string BaseUrl = $"http://10.37.128.34:80/";
+        private static readonly string BaseUrl = System.Configuration.ConfigurationManager.AppSettings["YBBaseUrl"];
         /// <summary>
         /// One client is shared by all requests, so the base address is fixed for the life of the
         /// process.

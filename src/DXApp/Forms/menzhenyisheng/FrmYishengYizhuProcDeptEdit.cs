@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DXApp.Helpers;
-using DXApp.Models.valvanix;
+using Models.valvanix;
 using System;
 using System.Linq;
 using System.Windows.Forms;

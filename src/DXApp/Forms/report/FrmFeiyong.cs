@@ -148,7 +148,7 @@ namespace DXApp.Forms.report
             if (!string.IsNullOrEmpty(patient_no))
             {
                 // Patient number is an exact match, not a partial one.
-                selectFields += " AND patient_no = @patient_no";
+                selectFields += " AND itema.patient_no = @patient_no";
                 parameters.Add(new SugarParameter("@patient_no", patient_no));
 
             }

@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DXApp.Common;
-using DXApp.Forms.reception;
 using DXApp.Helpers;
 using Models.valvanix;
 using System;

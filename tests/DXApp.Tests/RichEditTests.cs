@@ -1,0 +1,110 @@
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports.UserDesigner;
+using DevExpress.XtraRichEdit;
+using DXApp.Common.RichEditUtils;
+using DXApp.Common.XtraReportUtils;
+using DXApp.Forms.system;
+using Xunit;
+
+namespace DXApp.Tests
+{
+    public class RichEditTests
+    {
+        static IEnumerable<Control> All(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        [Fact]
+        public void 测试窗口填好门诊病历模板_按钮导出HTML()
+        {
+            Ui.Reset();
+            var form = new FormCeshi();
+            form.Show();
+            Ui.DoEvents();
+            var edit = All(form).OfType<RichEditControl>().Single();
+            string text = edit.Text;
+            foreach (var filled in new[] { "姓名：测试", "性别：男", "年龄：23", "门诊号：25050212563", "就诊科室：妇科门诊2", "就诊时间：2025-05-22 12:12", "医生签名：王示例" })
+                Assert.Contains(filled, text);
+            Assert.DoesNotContain("[$", text);
+            Assert.True(edit.Document.IsDocumentProtected); // 模板里没有书签，保护不解除
+
+            var before = Directory.GetFiles(Path.GetTempPath());
+            All(form).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripButton>())
+                .Single(b => b.Name == "barButtonItem1").PerformClick();
+            string htmlFile = Directory.GetFiles(Path.GetTempPath()).Except(before).Single();
+            string html = File.ReadAllText(htmlFile);
+            File.Delete(htmlFile);
+            Assert.Contains("<html", html);
+            Assert.Contains("<p>姓名：测试    性别：男    年龄：23</p>", html);
+            Assert.Contains("医生签名：王示例", html);
+            form.Close();
+        }
+
+        const string EmrXml = @"<emr>
+  <style>
+    <text_styles><text_style style=""0"" size=""12"" color=""255,0,0,0"">宋体</text_style></text_styles>
+    <para_styles><para_style style=""1"" horz_align=""justify"" /></para_styles>
+  </style>
+  <sections>
+    <section margin=""20,30,20,30"">
+      <header><items>
+        <item text_style=""0"">某某医院门诊病历</item>
+        <item text_style=""-3"" col=""2"" col_width=""50,50""><row><cell>姓名</cell><cell>张三</cell></row></item>
+      </items></header>
+      <page><items><item text_style=""0"" para_style=""1"">主诉：头痛三天</item></items></page>
+      <footer><items><item text_style=""0"">医生：李四</item></items></footer>
+    </section>
+  </sections>
+</emr>";
+
+        [Fact]
+        public void 病历XML载入RichEdit()
+        {
+            var edit = new RichEditControl();
+            edit.Document.AppendText("旧内容");
+            new EMRToRichEditConverter(edit).LoadEMR(EmrXml);
+            Assert.Contains("某某医院门诊病历", edit.Text);
+            Assert.DoesNotContain("旧内容", edit.Text);
+            Assert.DoesNotContain("主诉", edit.Text); // LoadEMR 只写页眉，正文项目不处理
+
+            var rtfEdit = new RichEditControl();
+            new EmrXmlToRtfConverter(rtfEdit, EmrXml);
+            foreach (var item in new[] { "某某医院门诊病历", "姓名张三", "主诉：头痛三天", "医生：李四" })
+                Assert.Contains(item, rtfEdit.Text);
+        }
+
+        [Fact]
+        public void 报表模板存库读回_按ID更新_不存在报错_设计器打开()
+        {
+            TestDb.Clear("rpt_report_list_yq");
+            var manager = new XtraReportManager();
+            var report = manager.CreateNewReport();
+            report.Name = "rptChufang";
+            report.DisplayName = "处方笺";
+            manager.SaveReportToDatabase(report, "门诊", "处方笺", "门诊处方");
+            var row = TestDb.Query("SELECT * FROM rpt_report_list_yq").Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("门诊", row["type_title"]);
+            int id = Convert.ToInt32(row["report_id"]);
+
+            XtraReport back = manager.LoadReportFromDatabase(id);
+            Assert.Equal(("rptChufang", "处方笺"), (back.Name, back.DisplayName));
+
+            back.DisplayName = "处方笺（新）";
+            manager.SaveReportToDatabase(back, "住院", "处方笺2", "改过", id);
+            row = TestDb.Query("SELECT * FROM rpt_report_list_yq").Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(("门诊", "处方笺2", "改过"), ((string)row["type_title"], (string)row["report_title"], (string)row["remark"]));
+            Assert.Equal("处方笺（新）", manager.LoadReportFromDatabase(id).DisplayName);
+
+            var missing = Assert.Throws<ArgumentException>(() => manager.LoadReportFromDatabase(id + 100));
+            Assert.Equal("指定的报表模板不存在", missing.Message);
+
+            var designer = new XRDesignFormEx();
+            manager.OpenReportInDesigner(back, designer);
+            Ui.DoEvents();
+            Assert.True(designer.Visible);
+            Assert.Contains("处方笺（新）", All(designer).OfType<TextBox>().Single().Text);
+            designer.Close();
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System.Configuration;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MySqlConnector;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DXApp.Tests
+{
+    /// <summary>
+    /// 测试库 his_test（由 db/schema.sql 建成）：测试自己造数据、自己清表。
+    /// </summary>
+    public static class TestDb
+    {
+        static string ConnectionString => ConfigurationManager.ConnectionStrings["his"].ConnectionString;
+
+        static MySqlCommand Command(MySqlConnection conn, string sql, object args)
+        {
+            var cmd = new MySqlCommand(sql, conn);
+            if (args != null)
+                foreach (var p in args.GetType().GetProperties())
+                    cmd.Parameters.AddWithValue("@" + p.Name, p.GetValue(args) ?? DBNull.Value);
+            return cmd;
+        }
+
+        public static int Exec(string sql, object args = null)
+        {
+            using var conn = new MySqlConnection(ConnectionString);
+            conn.Open();
+            return Command(conn, sql, args).ExecuteNonQuery();
+        }
+
+        public static DataTable Query(string sql, object args = null)
+        {
+            using var conn = new MySqlConnection(ConnectionString);
+            conn.Open();
+            var dt = new DataTable();
+            dt.Load(Command(conn, sql, args).ExecuteReader());
+            return dt;
+        }
+
+        public static void Clear(params string[] tables)
+        {
+            foreach (var table in tables)
+                Exec($"DELETE FROM `{table}`");
+        }
+    }
+
+    /// <summary>
+    /// 代替用户应答模态窗口：XtraMessageBox 记下文字并按 Answer 关闭；其他模态窗口交给 OnModal 登记的动作。
+    /// 定时器建在调用测试的线程上，模态窗口的消息循环会驱动它。
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+        public static DialogResult Answer = DialogResult.OK;
+        static readonly Queue<Action<Form>> handlers = new Queue<Action<Form>>();
+        static readonly HashSet<Form> handled = new HashSet<Form>();
+        [ThreadStatic] static System.Windows.Forms.Timer timer;
+
+        /// <summary>每个测试开始时调用：清空记录，并在本线程装上定时器。</summary>
+        public static void Reset()
+        {
+            Messages.Clear();
+            Answer = DialogResult.OK;
+            handlers.Clear();
+            handled.Clear();
+            if (timer == null)
+            {
+                timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => Poll();
+                timer.Start();
+            }
+        }
+
+        /// <summary>下一个打开的模态窗口（非消息框）交给 action 处理。</summary>
+        public static void OnModal(Action<Form> action) => handlers.Enqueue(action);
+
+        static void Poll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Modal || !form.Visible || handled.Contains(form)) continue;
+                handled.Add(form);
+                if (form is XtraMessageBoxForm box)
+                {
+                    Messages.Add(box.Message);
+                    box.DialogResult = Answer;
+                    box.Close();
+                }
+                else if (handlers.Count > 0)
+                {
+                    handlers.Dequeue()(form);
+                }
+            }
+        }
+
+        /// <summary>处理排队的消息（非模态窗口的事件、重绘）。</summary>
+        public static void DoEvents()
+        {
+            for (int i = 0; i < 3; i++) Application.DoEvents();
+        }
+    }
+}
