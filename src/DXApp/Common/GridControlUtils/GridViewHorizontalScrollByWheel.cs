@@ -71,6 +71,13 @@ namespace DXApp.Common.GridControlUtils
             // Sets the step that HandleHorizontalScroll reads as its scroll amount.
             view.HorzScrollStep = 50;
         }
+        /// <summary>
+        /// 只指定是否自动列宽：不显示分组面板，显示页脚（汇总）
+        /// </summary>
+        public static void EnableHorizontalScrollByWheel(this GridView view, bool autoFit = false)
+        {
+            EnableHorizontalScrollByWheel(view, false, true, autoFit);
+        }
         public static void EnableDateTimeFormat(this GridView view, string column_name, string format_string = "yyyy-MM-dd HH:mm:ss")
         {
             view.Columns[column_name].DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;

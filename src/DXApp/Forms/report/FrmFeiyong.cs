@@ -178,10 +178,10 @@ namespace DXApp.Forms.report
             // 启用滚轮横向滚动
             GridViewHorizontalScrollByWheel.EnableHorizontalScrollByWheel(
             gridView1,
-            enableShiftWheel: true,
-            enableTouchpadScroll: true,
-            invertDirection: false,    // 默认方向
-            scrollSpeed: 40         // 适中速度
+            true,
+            true,
+            false,
+            40
              );
             // Looks the column up by its alias. If the alias changes, the indexer gives no column
             // and setting Width fails.
