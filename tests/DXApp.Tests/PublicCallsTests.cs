@@ -31,11 +31,12 @@ namespace DXApp.Tests
                 var before = Application.OpenForms.Cast<Form>().ToList();
                 button.PerformClick();
                 Ui.DoEvents();
-                var opened = Application.OpenForms.Cast<Form>().Except(before).Single();
+                var opened = Application.OpenForms.Cast<Form>().Except(before).Single(f => f.TopLevel);
                 Assert.Equal(expected[button.Text], opened.GetType().Name);
                 opened.Close();
             }
             Assert.Equal(expected.Count, main.Controls.OfType<SimpleButton>().Count());
+            Assert.Empty(Ui.Messages); // 空库上每个窗口都正常打开，没有报错
             main.Close();
         }
 

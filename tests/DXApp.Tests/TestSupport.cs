@@ -81,7 +81,7 @@ namespace DXApp.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Modal || !form.Visible || handled.Contains(form)) continue;
+                if (form.IsDisposed || !form.Modal || !form.Visible || handled.Contains(form)) continue;
                 handled.Add(form);
                 if (form is XtraMessageBoxForm box)
                 {
@@ -91,7 +91,9 @@ namespace DXApp.Tests
                 }
                 else if (handlers.Count > 0)
                 {
-                    handlers.Dequeue()(form);
+                    // 在该窗口自己的消息循环里做：定时器在 Tick 里时不会再触发，动作里再弹出的消息框要靠它应答
+                    var action = handlers.Dequeue();
+                    form.BeginInvoke(new Action(() => action(form)));
                 }
             }
         }

@@ -47,6 +47,7 @@ namespace DevExpress.XtraTreeList
                 if (!filling && list.SelectedIndices.Count > 0) focusedNode = shown[list.SelectedIndices[0]];
             };
             list.Click += (s, e) => OnClick(e);
+            list.ClientSizeChanged += (s, e) => FitColumns();
         }
 
         public object DataSource
@@ -170,9 +171,21 @@ namespace DevExpress.XtraTreeList
                 }
                 int index = shown.IndexOf(focusedNode);
                 if (index >= 0) list.Items[index].Selected = true;
+                FitColumns();
                 list.EndUpdate();
             }
             finally { filling = false; }
+        }
+
+        /// <summary>列宽按各列 Width 的比例铺满列表宽度。</summary>
+        void FitColumns()
+        {
+            var visible = Columns.Where(c => c.Visible).ToList();
+            int total = visible.Sum(c => Math.Max(c.Width, 1));
+            int avail = list.ClientSize.Width;
+            if (visible.Count != list.Columns.Count || total <= 0 || avail <= 0) return;
+            for (int i = 0; i < visible.Count; i++)
+                list.Columns[i].Width = Math.Max(visible[i].Width, 1) * avail / total;
         }
 
         static string CellText(TreeListNode node, TreeListColumn col) => Convert.ToString(node.GetValue(col.FieldName));

@@ -100,13 +100,13 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         protected readonly TextBox textBox;
-        bool updating;
+        bool updating, editing, showingNull;
 
         public TextEdit() : this(new RepositoryItemTextEdit()) { }
         public TextEdit(RepositoryItemTextEdit properties) : base(properties)
         {
             BackColor = SystemColors.Window;
-            textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, BackColor = SystemColors.Window };
+            textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, BackColor = SystemColors.Window, AutoSize = false };
             Controls.Add(textBox);
             HookInner(textBox);
             textBox.TextChanged += (s, e) =>
@@ -114,7 +114,8 @@ namespace DevExpress.XtraEditors
                 if (!updating) OnUserTextChanged();
                 OnTextChanged(e);
             };
-            textBox.Leave += (s, e) => OnTextBoxLeave();
+            textBox.Enter += (s, e) => { editing = true; Invalidate(); if (showingNull) RefreshDisplay(); };
+            textBox.Leave += (s, e) => { OnTextBoxLeave(); editing = false; Invalidate(); if (RepositoryItemLookUpEditBase.IsNull(EditValue)) RefreshDisplay(); };
             textBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) OnTextBoxLeave(); };
         }
 
@@ -142,7 +143,10 @@ namespace DevExpress.XtraEditors
             updating = true;
             try
             {
-                textBox.Text = GetDisplayText(EditValue);
+                // 空值且不在输入时，灰字显示 NullText（如“姓名”）；Text 此时仍为空
+                showingNull = RepositoryItemLookUpEditBase.IsNull(EditValue) && !editing && Properties.NullText.Length > 0;
+                textBox.Text = showingNull ? Properties.NullText : GetDisplayText(EditValue);
+                textBox.ForeColor = showingNull ? SystemColors.GrayText : ForeColor;
                 textBox.ReadOnly = Properties.ReadOnly || TextReadOnly;
             }
             finally { updating = false; }
@@ -150,7 +154,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get => textBox?.Text ?? "";
+            get => textBox == null || showingNull ? "" : textBox.Text;
             set { if (textBox != null) EditValue = value; }
         }
 
@@ -162,8 +166,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnLayout(e);
             if (textBox == null) return;
-            int th = textBox.PreferredHeight;
-            textBox.Bounds = new Rectangle(3, System.Math.Max(1, (Height - th) / 2 + 1), System.Math.Max(0, Width - 6 - ButtonsWidth), th);
+            int th = System.Math.Min(Height - 4, textBox.Font.Height + 4);
+            textBox.Bounds = new Rectangle(3, System.Math.Max(2, (Height - th) / 2), System.Math.Max(0, Width - 6 - ButtonsWidth), System.Math.Max(0, th));
         }
 
         protected override void OnFontChanged(System.EventArgs e) { base.OnFontChanged(e); PerformLayout(); }
@@ -226,8 +230,9 @@ namespace DevExpress.XtraEditors
             size = new Size(System.Math.Max(size.Width, System.Math.Max(Width, min.Width)), System.Math.Max(size.Height, min.Height));
             content.Size = size;
             var host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true, AutoSize = false };
             dropDown.Items.Add(host);
+            dropDown.Size = new Size(size.Width + 2, size.Height + 2);
             var dd = dropDown;
             dd.Closed += (s, e) => { if (dropDown == dd) dropDown = null; BeginInvokeDispose(dd); };
             dd.Show(this, new Point(0, Height));
@@ -302,9 +307,9 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            // 日历按自己的字体定尺寸（不取下拉窗口的大字体）；Mono 的 MonthCalendar 在某些字号下不画日期，9.5 磅可以。
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(FontFamily.GenericSansSerif, 9.5f) };
             if (EditValue is System.DateTime cur) cal.SetDate(cur);
-            cal.Size = cal.PreferredSize.IsEmpty ? new Size(230, 170) : cal.PreferredSize;
             cal.DateSelected += (s, e) =>
             {
                 var time = EditValue is System.DateTime old ? old.TimeOfDay : System.TimeSpan.Zero;

@@ -24,6 +24,19 @@ namespace DevExpress.XtraWaitForm
         public string Description { get => descriptionLabel.Text; set => descriptionLabel.Text = value; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
+        // 显示时按控件顺序重排原生窗口的层次（Mono 下后建句柄的兄弟控件会盖住它）
+        protected override void OnVisibleChanged(System.EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible && IsHandleCreated) BeginInvoke(new System.Action(UpdateZOrder));
+        }
+
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            BeginInvoke(new System.Action(UpdateZOrder));
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);

@@ -83,6 +83,12 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) PopupStrip.Dispose();
+            base.Dispose(disposing);
+        }
+
         /// <summary>按视图的选项显示/隐藏分组面板和页脚，并重画页脚。</summary>
         internal void UpdatePanels()
         {
@@ -134,7 +140,6 @@ namespace DevExpress.XtraGrid
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            RowHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             BackgroundColor = SystemColors.Window;
             BorderStyle = BorderStyle.None;
         }
@@ -176,6 +181,13 @@ namespace DevExpress.XtraGrid
             }
             finally { building = false; }
             ShowFocusedRow();
+        }
+
+        // Mono 的 DataGridView 只在尺寸变化时摆放滚动条：建好句柄时再摆一次（数据可能在那之前就绑好了）。
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            OnResize(e);
         }
 
         internal void ApplyOptions()
@@ -337,11 +349,20 @@ namespace DevExpress.XtraGrid
             OnMouseWheel(new HandledMouseEventArgs(MouseButtons.None, 0, p.X, p.Y, delta));
         }
 
-        /// <summary>行头：文字是视图的 CustomDrawRowIndicator 给的（如行号）。</summary>
+        /// <summary>行头：文字是视图的 CustomDrawRowIndicator 给的（如行号），靠右画（左边是当前行的箭头）。</summary>
         sealed class IndicatorCell : DataGridViewRowHeaderCell
         {
             protected override object GetValue(int rowIndex) =>
                 (DataGridView as GridDataGridView)?.View?.GetIndicatorText(rowIndex) ?? base.GetValue(rowIndex);
+
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState,
+                object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, null, null, errorText, cellStyle, advancedBorderStyle, paintParts);
+                var color = (cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionForeColor : cellStyle.ForeColor;
+                var box = new Rectangle(cellBounds.X, cellBounds.Y, cellBounds.Width - 4, cellBounds.Height);
+                TextRenderer.DrawText(graphics, System.Convert.ToString(value), cellStyle.Font, box, color, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            }
         }
     }
 }

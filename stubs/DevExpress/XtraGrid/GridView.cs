@@ -367,7 +367,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---------- 列宽 ----------
 
-        /// <summary>列宽调到刚好放下列头和（前 200 行的）单元格文字。</summary>
+        /// <summary>列宽调到刚好放下列头、（前 200 行的）单元格文字和页脚合计。</summary>
         internal void BestFit(GridColumn column)
         {
             var grid = Grid;
@@ -376,6 +376,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             Font cellFont = column.AppearanceCell.Options.UseFont ? column.AppearanceCell.Font : font;
             for (int h = 0; h < System.Math.Min(RowCount, 200); h++)
                 width = System.Math.Max(width, TextRenderer.MeasureText(GetRowCellDisplayText(h, column), cellFont).Width + 12);
+            if (OptionsView.ShowFooter)
+                width = System.Math.Max(width, TextRenderer.MeasureText(GetSummaryText(column), font).Width + 12);
             column.Width = width;
         }
 

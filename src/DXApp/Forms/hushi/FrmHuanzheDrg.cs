@@ -43,7 +43,6 @@ namespace DXApp.Forms.hushi
             column.SummaryItem.DisplayFormat = "{0:c}";
 
             GridViewHorizontalScrollByWheel.EnableHorizontalScrollByWheel(gridViewDrg);
-            gridViewDrg.OptionsView.ShowFooter = true;
             gridViewDrg.IndicatorWidth = 25;
         }
     }

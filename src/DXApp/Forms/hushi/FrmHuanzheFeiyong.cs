@@ -57,7 +57,6 @@ namespace DXApp.Forms.hushi
             column.SummaryItem.DisplayFormat = "{0:c}";
 
             GridViewHorizontalScrollByWheel.EnableHorizontalScrollByWheel(gridViewFeiyong);
-            gridViewFeiyong.OptionsView.ShowFooter = true;
             gridViewFeiyong.IndicatorWidth = 25;
         }
     }

@@ -58,6 +58,7 @@ namespace DXApp.Forms.menzhenyisheng
             this.simpleButton取消.Size = new System.Drawing.Size(75, 23);
             this.simpleButton取消.TabIndex = 1;
             this.simpleButton取消.Text = "取消";
+            this.simpleButton取消.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // FrmYishengYizhuProcDeptEdit
             // 

@@ -290,12 +290,12 @@ namespace DXApp.Forms.system
                     sum_retail_price += sum_price;
                 }
 
-                // With null columns ignored, only non-null properties of this new model go into
-                // the UPDATE, keyed by item_no. So besides retail_price, is_active is written as
-                // true every time a price is recalculated.
+                // Only retail_price and is_active of this new model go into the UPDATE, keyed by
+                // item_no. So besides retail_price, is_active is written as true every time a price
+                // is recalculated.
                 item.retail_price = sum_retail_price;
                 // The main grid is reloaded so the new 零售价 shows up.
-                int result = SqlSugarHelper.Db.Updateable(item).IgnoreColumns(true, false, false).ExecuteCommand();
+                int result = SqlSugarHelper.Db.Updateable(item).UpdateColumns(it => new { it.retail_price, it.is_active }).ExecuteCommand();
 
                 GetDataGridView();
             }
