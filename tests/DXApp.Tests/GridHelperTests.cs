@@ -83,6 +83,7 @@ namespace DXApp.Tests
             var l1 = sheet.GetRow(FormParts.Row(view, "编号", "L1") + 1);
             Assert.Equal("2024-05-06 07:08:09", l1.GetCell(columns.FindIndex(c => c.FieldName == "更新时间")).StringCellValue);
             Assert.Equal(10.5, l1.GetCell(columns.FindIndex(c => c.FieldName == "零售价")).NumericCellValue);
+            File.Delete(path);
             form.Close();
         }
     }

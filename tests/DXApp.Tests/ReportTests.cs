@@ -2,7 +2,6 @@ using System.Data;
 using System.Globalization;
 using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -221,14 +220,12 @@ namespace DXApp.Tests
             Ui.Reset();
             Dictionaries();
             TestDb.Clear("reg_register_list", "emr_file_list", "emr_file_template", "emr_file_struct_infos", "pt_inhouse_list", "cur_recipe_list");
-            DataTable Open(string type, out GridView view)
+            void Open(string type, Action<DataTable, GridView> check)
             {
                 var form = new FrmCommonReport { type = type, Text = type };
                 form.Show();
-                view = Ctl<GridView>(form, "gridView1");
-                var dt = (DataTable)Ctl<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource;
+                check((DataTable)Ctl<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource, Ctl<GridView>(form, "gridView1"));
                 form.Close();
-                return dt;
             }
 
             // 门诊：近 10 天的挂号，新的在前；病历 XML 读出各段；作废(9)的病历不出；状态显示为文字
@@ -243,13 +240,15 @@ namespace DXApp.Tests
             TestDb.Exec(@"INSERT INTO emr_file_list (emr_file_id, patient_source, patient_no, template_id, case_title, operate_date, status, emr_data) VALUES
                 (1, 1, 'R1', 7, '门诊病历', @at, 1, '<EMR><主诉>头痛三天</主诉><现病史>受凉后头痛</现病史><体格检查>T 36.5</体格检查></EMR>'),
                 (2, 1, 'R1', 7, '作废病历', @at, 9, '<EMR><主诉>作废</主诉></EMR>')", new { at = now.AddDays(-1) });
-            var clinic = Open("门诊病历书写查询", out var clinicView);
-            Assert.Equal(new[] { "R1", "R2", "R3", "R4", "R5" }, clinic.Rows.Cast<DataRow>().Select(r => r["门诊号"]));
-            Assert.Equal(new object[] { "头痛三天", "受凉后头痛", DBNull.Value, "T 36.5", "门诊病历模板" },
-                new[] { "主诉", "现病史", "既往史", "体格检查", "template_name" }.Select(c => clinic.Rows[0][c]));
-            Assert.Equal(DBNull.Value, clinic.Rows[1]["主诉"]);
-            Assert.Equal(new[] { "正常", "已退号", "就诊中", "结束就诊", "未知" },
-                Enumerable.Range(0, 5).Select(h => clinicView.GetRowCellDisplayText(h, "患者状态")));
+            Open("门诊病历书写查询", (clinic, view) =>
+            {
+                Assert.Equal(new[] { "R1", "R2", "R3", "R4", "R5" }, clinic.Rows.Cast<DataRow>().Select(r => r["门诊号"]));
+                Assert.Equal(new object[] { "头痛三天", "受凉后头痛", DBNull.Value, "T 36.5", "门诊病历模板" },
+                    new[] { "主诉", "现病史", "既往史", "体格检查", "template_name" }.Select(c => clinic.Rows[0][c]));
+                Assert.Equal(DBNull.Value, clinic.Rows[1]["主诉"]);
+                Assert.Equal(new[] { "正常", "已退号", "就诊中", "结束就诊", "未知" },
+                    Enumerable.Range(0, 5).Select(h => view.GetRowCellDisplayText(h, "患者状态")));
+            });
 
             // 住院：来源 2、标题含入院/病程/出院记录、未作废的病历，按入院时间；各段按数据元取
             TestDb.Exec("INSERT INTO pt_inhouse_list (patient_no, patient_name, ih_department_id, doctor_id, ih_time) VALUES ('ZY1', '张三', 2, 2, @a), ('ZY2', '李四', 1, 1, @b)",
@@ -259,23 +258,26 @@ namespace DXApp.Tests
                 (13, 2, 'ZY1', '出院记录', @at, 9), (14, 2, 'ZY2', '首次病程记录', @at, 1)", new { at = now });
             TestDb.Exec(@"INSERT INTO emr_file_struct_infos (emr_file_id, struct_index, data_element_no, data_value) VALUES
                 (10, 1, 'H13254', '腹痛一天'), (10, 2, 'H13008', '进食后腹痛'), (14, 1, 'H13941', '病例特点')");
-            var ward = Open("住院病历书写查询", out _);
-            Assert.Equal(new[] { "李四", "张三" }, ward.Rows.Cast<DataRow>().Select(r => r["患者姓名"]));
-            Assert.Equal(new object[] { DBNull.Value, "腹痛一天" }, ward.Rows.Cast<DataRow>().Select(r => r["主诉"]));
-            Assert.Equal(new object[] { "病例特点", DBNull.Value }, ward.Rows.Cast<DataRow>().Select(r => r["病例特点首次病程"]));
-            Assert.Equal(new object[] { "内科", "检验科" }, ward.Rows.Cast<DataRow>().Select(r => r["住院科室"]));
+            Open("住院病历书写查询", (ward, _) =>
+            {
+                Assert.Equal(new[] { "李四", "张三" }, ward.Rows.Cast<DataRow>().Select(r => r["患者姓名"]));
+                Assert.Equal(new object[] { DBNull.Value, "腹痛一天" }, ward.Rows.Cast<DataRow>().Select(r => r["主诉"]));
+                Assert.Equal(new object[] { "病例特点", DBNull.Value }, ward.Rows.Cast<DataRow>().Select(r => r["病例特点首次病程"]));
+                Assert.Equal(new object[] { "内科", "检验科" }, ward.Rows.Cast<DataRow>().Select(r => r["住院科室"]));
+            });
 
             // 处方：近 10 天，新的在前
             for (int i = 0; i < 3; i++)
                 TestDb.Exec(@"INSERT INTO cur_recipe_list (patient_source, recipe_no, group_no, item_index, patient_no, patient_name, operate_date, item_no, item_name,
                     amount, price, total_fee, department_id, doctor_id) VALUES (1, @no, '1', 1, 'MZ1', '张三', @at, 'Y1', '阿莫西林', 2, 5, 10, 1, 2)",
                     new { no = "CF" + i, at = now.AddDays(-new[] { 2, 1, 11 }[i]) });
-            var recipes = Open("处方记录查询", out _);
-            Assert.Equal(new[] { "CF1", "CF0" }, recipes.Rows.Cast<DataRow>().Select(r => r["处方号"]));
-            Assert.Equal(new[] { "内科", "王医生" }, new[] { recipes.Rows[0]["开单科室"], recipes.Rows[0]["开单医生"] });
+            Open("处方记录查询", (recipes, _) =>
+            {
+                Assert.Equal(new[] { "CF1", "CF0" }, recipes.Rows.Cast<DataRow>().Select(r => r["处方号"]));
+                Assert.Equal(new[] { "内科", "王医生" }, new[] { recipes.Rows[0]["开单科室"], recipes.Rows[0]["开单医生"] });
+            });
 
-            Open("其他", out var other);
-            Assert.Equal(0, other.RowCount);
+            Open("其他", (none, view) => Assert.Equal(0, view.RowCount));
         }
 
         [Fact]
