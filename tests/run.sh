@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 dotnet build DXApp.slnx -nologo -v q || exit 1
 if [ -z "${DISPLAY:-}" ]; then
   export DISPLAY=:77
-  pgrep -f "Xvfb :77" >/dev/null || { Xvfb :77 -screen 0 1280x1024x24 >/dev/null 2>&1 & sleep 2; }
+  pgrep -f "Xvfb :77" >/dev/null || { rm -f /tmp/.X77-lock /tmp/.X11-unix/X77; Xvfb :77 -screen 0 1280x1024x24 >/dev/null 2>&1 & sleep 2; }
 fi
 bash stubs/SqlSugar/start-db.sh --fresh his_test || exit 1
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
