@@ -293,8 +293,6 @@ namespace DevExpress.XtraBars
             menu.Show(screenPoint);
         }
 
-        public void HidePopup() => Menu?.Close();
-
         public void BeginInit() { }
         public void EndInit() { }
 

@@ -8,7 +8,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraLayout
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
 
     public abstract class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -20,7 +19,6 @@ namespace DevExpress.XtraLayout
         public Size TextSize { get; set; }
         public bool TextVisible { get; set; } = true;
         public Locations TextLocation { get; set; }
-        public LayoutVisibility Visibility { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public LayoutControlGroup Parent { get; internal set; }
         public void BeginInit() { }
@@ -51,12 +49,6 @@ namespace DevExpress.XtraLayout
         public LayoutItemCollection Items { get; }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var item = new LayoutControlItem { Text = text, Control = control };
-            Items.Add(item);
-            return item;
-        }
     }
 
     public class OptionsCustomizationForm

@@ -29,8 +29,6 @@ namespace DevExpress.XtraEditors
         protected override void OnUserTextChanged() { }
         protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
 
-        /// <summary>EditValue 对应的数据源行（DataRowView 或列表元素）；没有则 null。</summary>
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
 
         /// <summary>选中一行：EditValue 变成它的 ValueMember。</summary>
         public void SelectRow(object row)

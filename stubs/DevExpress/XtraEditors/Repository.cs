@@ -36,7 +36,6 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>新建一个使用本属性对象的编辑器（工具栏里的编辑项用它）。</summary>
         public virtual BaseEdit CreateEditor() => null;
 
-        public bool IsLoading => initCount > 0;
         public void BeginInit() => initCount++;
         public void EndInit() { if (initCount > 0) initCount--; OnPropertiesChanged(); }
 
@@ -181,7 +180,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
-        public int DropDownRows { get; set; } = 7;
 
         public override IList<LookUpColumnInfo> GetPopupColumns()
         {
@@ -198,7 +196,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1m;
-        public bool IsFloatValue { get; set; } = true;
         public override BaseEdit CreateEditor() => new SpinEdit(this);
     }
 

@@ -7,7 +7,6 @@ namespace DevExpress.Utils
 {
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
     public enum DefaultBoolean { True, False, Default }
     public enum Locations { Default, Top, Bottom, Left, Right }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
@@ -40,15 +39,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseTextOptions { get; set; }
-    }
-
-    public class TextOptions
-    {
-        HorzAlignment h; VertAlignment v;
-        internal System.Action Changed;
-        public HorzAlignment HAlignment { get => h; set { h = value; Changed?.Invoke(); } }
-        public VertAlignment VAlignment { get => v; set { v = value; Changed?.Invoke(); } }
     }
 
     /// <summary>外观：字体、前景/背景/边框色；设置某项时同时打开对应的 Options.UseXxx。</summary>
@@ -56,15 +46,10 @@ namespace DevExpress.Utils
     public class AppearanceObject
     {
         Font font; Color foreColor, backColor, borderColor;
-        public AppearanceObject()
-        {
-            TextOptions.Changed = () => { Options.UseTextOptions = true; OnChanged(); };
-        }
         public event System.EventHandler Changed;
         protected void OnChanged() => Changed?.Invoke(this, System.EventArgs.Empty);
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
-        public TextOptions TextOptions { get; } = new TextOptions();
         public Font Font { get => font; set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }

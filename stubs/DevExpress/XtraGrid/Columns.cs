@@ -62,9 +62,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public bool Visible { get => visible; set { if (visible == value) return; visible = value; View?.OnColumnsChanged(); } }
 
-        /// <summary>在可见列中的位置；不可见为 -1。</summary>
-        public int VisibleIndex => View == null || !visible ? -1 : View.VisibleColumnsIndexOf(this);
-
         public int Width
         {
             get => width;

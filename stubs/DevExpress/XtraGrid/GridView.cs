@@ -256,7 +256,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         internal IEnumerable<GridColumn> VisibleColumns => Columns.Where(c => c.Visible);
-        internal int VisibleColumnsIndexOf(GridColumn column) => VisibleColumns.ToList().IndexOf(column);
 
         void SyncGrid()
         {

@@ -118,7 +118,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public bool InRow { get; }
-        public bool InColumn => Column != null && !InRow;
     }
 
     /// <summary>行头的绘制信息。</summary>
