@@ -29,17 +29,7 @@ namespace DXApp.Forms.system
 
         private void Frm检验项目管理编辑_Load(object sender, EventArgs e)
         {
-            // 检验单类别列出 asy_sorts 的全部行，EditValue 是 sort_id
-            List<Asy_sorts_Model> data1 = SqlSugarHelper.Db.Queryable<Asy_sorts_Model>().ToList();
-            lookUpEdit检验单类别.Properties.DataSource = data1;
-            lookUpEdit检验单类别.Properties.DisplayMember = "sort_name";
-            lookUpEdit检验单类别.Properties.ValueMember = "sort_id";
-            lookUpEdit检验单类别.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
-            lookUpEdit检验单类别.Properties.Columns.Clear();
-            lookUpEdit检验单类别.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("sort_id", "ID", 50));
-            lookUpEdit检验单类别.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("sort_name", "名称", 250));
-            lookUpEdit检验单类别.Properties.PopupFormMinSize = new System.Drawing.Size(300, 500);
-            lookUpEdit检验单类别.Properties.ShowHeader = true;
+            Fill检验单类别(lookUpEdit检验单类别);
             if (type == "编辑")
             {
                 // 编辑时编号不能改，写回的总是读出的那一行
@@ -61,6 +51,23 @@ namespace DXApp.Forms.system
                 checkEdit是否激活.Checked = true;
                 this.Text = "检验项目管理-新增";
             }
+        }
+
+        /// <summary>
+        /// 检验单类别列出 asy_sorts 的全部行，EditValue 是 sort_id（新增为检验项目也用）
+        /// </summary>
+        internal static void Fill检验单类别(LookUpEdit lookUpEdit检验单类别)
+        {
+            List<Asy_sorts_Model> data1 = SqlSugarHelper.Db.Queryable<Asy_sorts_Model>().ToList();
+            lookUpEdit检验单类别.Properties.DataSource = data1;
+            lookUpEdit检验单类别.Properties.DisplayMember = "sort_name";
+            lookUpEdit检验单类别.Properties.ValueMember = "sort_id";
+            lookUpEdit检验单类别.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            lookUpEdit检验单类别.Properties.Columns.Clear();
+            lookUpEdit检验单类别.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("sort_id", "ID", 50));
+            lookUpEdit检验单类别.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("sort_name", "名称", 250));
+            lookUpEdit检验单类别.Properties.PopupFormMinSize = new System.Drawing.Size(300, 500);
+            lookUpEdit检验单类别.Properties.ShowHeader = true;
         }
 
         private void simpleButton确定_Click(object sender, EventArgs e)

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DXApp.Helpers;
 using Models.valvanix;
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace DXApp.Forms.system.收费项目
@@ -27,17 +26,7 @@ namespace DXApp.Forms.system.收费项目
 
         private void Frm收费项目_新增检验_Load(object sender, EventArgs e)
         {
-            // 检验单类别列出 asy_sorts 的全部行，EditValue 是 sort_id
-            List<Asy_sorts_Model> data1 = SqlSugarHelper.Db.Queryable<Asy_sorts_Model>().ToList();
-            lookUpEdit检验单类别.Properties.DataSource = data1;
-            lookUpEdit检验单类别.Properties.DisplayMember = "sort_name";
-            lookUpEdit检验单类别.Properties.ValueMember = "sort_id";
-            lookUpEdit检验单类别.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
-            lookUpEdit检验单类别.Properties.Columns.Clear();
-            lookUpEdit检验单类别.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("sort_id", "ID", 50));
-            lookUpEdit检验单类别.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("sort_name", "名称", 250));
-            lookUpEdit检验单类别.Properties.PopupFormMinSize = new System.Drawing.Size(300, 500);
-            lookUpEdit检验单类别.Properties.ShowHeader = true;
+            Frm检验项目管理编辑.Fill检验单类别(lookUpEdit检验单类别);
 
             // 从收费项目带过来的编码和名称
             textEdit项目编号.EditValue = item_no ?? asy_Items_Model.item_no;
