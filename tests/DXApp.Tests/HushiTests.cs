@@ -68,9 +68,6 @@ namespace DXApp.Tests
 
         GridView View(string gridName) => (GridView)((GridControl)form.Controls.Find(gridName, true)[0]).MainView;
 
-        static List<string> Column(GridView view, string field) =>
-            Enumerable.Range(0, view.RowCount).Select(h => Convert.ToString(view.GetRowCellValue(h, field))).ToList();
-
         /// <summary>各行画出时（RowCellStyle 之后）的底色。</summary>
         static List<Color> RowColors(GridView view)
         {
@@ -82,7 +79,7 @@ namespace DXApp.Tests
             return Enumerable.Range(0, view.RowCount).Select(h => colors[h]).ToList();
         }
 
-        int Handle(GridView view, string no) => Column(view, "住院编号").IndexOf(no);
+        int Handle(GridView view, string no) => FormParts.Column(view, "住院编号").IndexOf(no);
 
         [Fact]
         public void 选病区只列该病区在院患者_预出院灰色()
@@ -91,12 +88,12 @@ namespace DXApp.Tests
             var zaiyuan = View("gridControlPatientZaiyuan");
 
             lookUp.EditValue = 20;
-            Assert.Equal(new[] { "李三" }, Column(zaiyuan, "姓名"));
+            Assert.Equal(new[] { "李三" }, FormParts.Column(zaiyuan, "姓名"));
 
             lookUp.EditValue = 10;
-            Assert.Equal(new[] { "张一", "张二" }.OrderBy(n => n), Column(zaiyuan, "姓名").OrderBy(n => n));
-            Assert.Equal(Color.Gray, RowColors(zaiyuan)[Column(zaiyuan, "姓名").IndexOf("张二")]);
-            Assert.Equal(Color.Empty, RowColors(zaiyuan)[Column(zaiyuan, "姓名").IndexOf("张一")]);
+            Assert.Equal(new[] { "张一", "张二" }.OrderBy(n => n), FormParts.Column(zaiyuan, "姓名").OrderBy(n => n));
+            Assert.Equal(Color.Gray, RowColors(zaiyuan)[FormParts.Column(zaiyuan, "姓名").IndexOf("张二")]);
+            Assert.Equal(Color.Empty, RowColors(zaiyuan)[FormParts.Column(zaiyuan, "姓名").IndexOf("张一")]);
         }
 
         [Fact]
@@ -110,9 +107,9 @@ namespace DXApp.Tests
 
             keywords.EditValue = "赵";
             search.PerformClick();
-            var names = Column(chuyuan, "姓名");
+            var names = FormParts.Column(chuyuan, "姓名");
             Assert.Equal(new[] { "赵六", "赵七", "赵八" }.OrderBy(n => n), names.OrderBy(n => n));
-            var days = Column(chuyuan, "住院天数");
+            var days = FormParts.Column(chuyuan, "住院天数");
             Assert.Equal("7", days[names.IndexOf("赵六")]);  // 出院：入院到出院
             Assert.Equal("1", days[names.IndexOf("赵七")]);  // 今天入院
             Assert.Equal("5", days[names.IndexOf("赵八")]);  // 在院：入院到今天
@@ -122,7 +119,7 @@ namespace DXApp.Tests
 
             keywords.EditValue = "QJ";  // 助记码
             search.PerformClick();
-            Assert.Equal(new[] { "钱九" }, Column(chuyuan, "姓名"));
+            Assert.Equal(new[] { "钱九" }, FormParts.Column(chuyuan, "姓名"));
         }
 
         [Fact]
@@ -135,10 +132,10 @@ namespace DXApp.Tests
             Assert.Equal("张一", top.GetRowCellValue(0, "姓名"));
             Assert.Equal(100m, top.GetRowCellValue(0, "总金额"));
             Assert.Equal("在院", top.GetRowCellValue(0, "状态"));
-            Assert.Equal(new[] { "医嘱Z1" }, Column(View("gridControlYizhu"), "医嘱内容"));
-            Assert.Equal(new[] { "阿莫西林Z1", "尿常规" }, Column(View("gridControlFeiyong"), "收费项目"));
-            Assert.Equal(new[] { "入院记录Z1" }, Column(View("gridControlEmr"), "病历名称"));
-            Assert.Equal(new[] { "SZ1" }, Column(View("gridControlPacs"), "检查号"));
+            Assert.Equal(new[] { "医嘱Z1" }, FormParts.Column(View("gridControlYizhu"), "医嘱内容"));
+            Assert.Equal(new[] { "阿莫西林Z1", "尿常规" }, FormParts.Column(View("gridControlFeiyong"), "收费项目"));
+            Assert.Equal(new[] { "入院记录Z1" }, FormParts.Column(View("gridControlEmr"), "病历名称"));
+            Assert.Equal(new[] { "SZ1" }, FormParts.Column(View("gridControlPacs"), "检查号"));
             Assert.Equal(0, View("gridControlDrg").RowCount);
         }
 
@@ -153,14 +150,14 @@ namespace DXApp.Tests
             var top = View("gridControlPatientTop");
             Assert.Equal("赵六", top.GetRowCellValue(0, "姓名"));
             Assert.Equal("已出院", top.GetRowCellValue(0, "状态"));
-            Assert.Equal(new[] { "医嘱O1" }, Column(View("gridControlYizhu"), "医嘱内容"));
+            Assert.Equal(new[] { "医嘱O1" }, FormParts.Column(View("gridControlYizhu"), "医嘱内容"));
             Assert.Equal(3, View("gridControlFeiyong").RowCount);
-            Assert.Equal(new[] { "入院记录O1" }, Column(View("gridControlEmr"), "病历名称"));
-            Assert.Equal(new[] { "SO1" }, Column(View("gridControlPacs"), "检查号"));
+            Assert.Equal(new[] { "入院记录O1" }, FormParts.Column(View("gridControlEmr"), "病历名称"));
+            Assert.Equal(new[] { "SO1" }, FormParts.Column(View("gridControlPacs"), "检查号"));
             var drg = View("gridControlDrg");
-            Assert.Equal(new[] { "化验费", "西药费" }, Column(drg, "收费类别"));
-            Assert.Equal(new[] { 50m, 30m }, Column(drg, "金额").Select(decimal.Parse));
-            Assert.Equal(new[] { "肺炎", "肺炎" }, Column(drg, "疾病名称"));
+            Assert.Equal(new[] { "化验费", "西药费" }, FormParts.Column(drg, "收费类别"));
+            Assert.Equal(new[] { 50m, 30m }, FormParts.Column(drg, "金额").Select(decimal.Parse));
+            Assert.Equal(new[] { "肺炎", "肺炎" }, FormParts.Column(drg, "疾病名称"));
             Assert.Equal(string.Format("{0:c}", 80m), drg.Columns["金额"].SummaryText);
         }
     }

@@ -1,7 +1,5 @@
 using System.Data;
 using System.Globalization;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -16,20 +14,7 @@ namespace DXApp.Tests
     {
         static readonly DateTime Today = DateTime.Today;
 
-        static T Ctl<T>(Form form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        static string[] Col(GridView view, string field) =>
-            Enumerable.Range(0, view.RowCount).Select(h => Convert.ToString(view.GetRowCellValue(h, field))).ToArray();
-
         static string Money(decimal sum) => string.Format(CultureInfo.CurrentCulture, "{0:c}", sum);
-
-        static void Wait(Func<bool> done)
-        {
-            var until = DateTime.Now.AddSeconds(30);
-            while (!done() && DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(10); }
-            Assert.True(done());
-        }
 
         static void Charge(string no, string patientNo, string name, string inputCode, DateTime charged, decimal fee,
             int sortId = 1, string squareNo = null, bool settled = false, bool abate = false, string caseNo = null) =>
@@ -67,17 +52,17 @@ namespace DXApp.Tests
 
             var form = new FrmFeiyong();
             form.Show();
-            var view = Ctl<GridView>(form, "gridView1");
-            var radio = Ctl<RadioGroup>(form, "radioGroupTimeType");
-            var start = Ctl<DateEdit>(form, "textEditTimeStart");
-            var end = Ctl<DateEdit>(form, "textEditTimeEnd");
-            var no = Ctl<TextEdit>(form, "textEditPatientNo");
-            var name = Ctl<TextEdit>(form, "textEditPatientName");
-            var query = Ctl<SimpleButton>(form, "simpleButton1");
+            var view = FormParts.Get<GridView>(form, "gridView1");
+            var radio = FormParts.Get<RadioGroup>(form, "radioGroupTimeType");
+            var start = FormParts.Get<DateEdit>(form, "textEditTimeStart");
+            var end = FormParts.Get<DateEdit>(form, "textEditTimeEnd");
+            var no = FormParts.Get<TextEdit>(form, "textEditPatientNo");
+            var name = FormParts.Get<TextEdit>(form, "textEditPatientName");
+            var query = FormParts.Get<SimpleButton>(form, "simpleButton1");
 
             // 打开即按结算日期查今天：今天结算的两笔（含昨天记账的），未结算的不在
             Assert.Equal(2, view.RowCount);
-            Assert.Equal(new[] { "张三", "张三" }, Col(view, "患者姓名"));
+            Assert.Equal(new[] { "张三", "张三" }, FormParts.Column(view, "患者姓名"));
             Assert.Equal(Money(120.50m), view.Columns["实收总金额"].SummaryText);
             Assert.Equal("内科", view.GetRowCellValue(0, "开单科室"));
             Assert.Equal("检验科", view.GetRowCellValue(0, "执行科室"));
@@ -86,17 +71,17 @@ namespace DXApp.Tests
             // 记账日期：今天记账的两笔，含未结算的
             radio.EditValue = "记账日期";
             query.PerformClick();
-            Assert.Equal(new[] { "MZ001", "MZ0010" }, Col(view, "门诊记录号").OrderBy(s => s).ToArray());
+            Assert.Equal(new[] { "MZ001", "MZ0010" }, FormParts.Column(view, "门诊记录号").OrderBy(s => s).ToArray());
             Assert.Equal(Money(130.50m), view.Columns["实收总金额"].SummaryText);
 
             // 门诊记录号精确匹配；姓名包含（姓名或助记码）
             no.EditValue = "MZ001";
             query.PerformClick();
-            Assert.Equal(new[] { "MZ001" }, Col(view, "门诊记录号"));
+            Assert.Equal(new[] { "MZ001" }, FormParts.Column(view, "门诊记录号"));
             no.EditValue = "";
             name.EditValue = "ls";
             query.PerformClick();
-            Assert.Equal(new[] { "李四" }, Col(view, "患者姓名"));
+            Assert.Equal(new[] { "李四" }, FormParts.Column(view, "患者姓名"));
             name.EditValue = "";
 
             // 其他时间类别不按日期过滤
@@ -114,7 +99,7 @@ namespace DXApp.Tests
             };
             foreach (var b in buttons)
             {
-                Ctl<SimpleButton>(form, "simpleButton" + b.Key).PerformClick();
+                FormParts.Get<SimpleButton>(form, "simpleButton" + b.Key).PerformClick();
                 Assert.Equal(b.Value, ((DateTime)start.EditValue, (DateTime)end.EditValue));
                 Assert.Equal(charged.Count(d => d >= b.Value.startDate && d <= b.Value.endDate), view.RowCount);
             }
@@ -157,48 +142,48 @@ namespace DXApp.Tests
             try
             {
                 form.Show();
-                var view = Ctl<GridView>(form, "gridView1");
-                var panel = Ctl<Control>(form, "progressPanel1");
-                void Run() { var t = form.GetDataGridView(); Wait(() => t.IsCompleted); Assert.False(panel.Visible); }
-                Wait(() => !panel.Visible);
+                var view = FormParts.Get<GridView>(form, "gridView1");
+                var panel = FormParts.Get<Control>(form, "progressPanel1");
+                void Run() { var t = form.GetDataGridView(); FormParts.WaitFor(() => t.IsCompleted, 30); Assert.False(panel.Visible); }
+                FormParts.WaitFor(() => !panel.Visible, 30);
 
                 // 本月结算、状态 1 的出院患者各一行，按结算时间
-                Assert.Equal(new[] { "张三", "李四" }, Col(view, "姓名"));
-                Assert.Equal(new[] { "120.50", "0.00" }, Col(view, "现金"));
-                Assert.Equal(new[] { "800.00", "100.00" }, Col(view, "统筹"));
-                Assert.Equal(new[] { "50.00", "0.00" }, Col(view, "个人账户"));
-                Assert.Equal(new[] { "0.00", "0.00" }, Col(view, "居民大病")); // 不是数字
-                Assert.Equal(new[] { "30.00", "0.00" }, Col(view, "职工大额"));
+                Assert.Equal(new[] { "张三", "李四" }, FormParts.Column(view, "姓名"));
+                Assert.Equal(new[] { "120.50", "0.00" }, FormParts.Column(view, "现金"));
+                Assert.Equal(new[] { "800.00", "100.00" }, FormParts.Column(view, "统筹"));
+                Assert.Equal(new[] { "50.00", "0.00" }, FormParts.Column(view, "个人账户"));
+                Assert.Equal(new[] { "0.00", "0.00" }, FormParts.Column(view, "居民大病")); // 不是数字
+                Assert.Equal(new[] { "30.00", "0.00" }, FormParts.Column(view, "职工大额"));
                 Assert.Equal(50m, Convert.ToDecimal(view.GetRowCellValue(0, "化验费")));
                 Assert.Equal(100m, Convert.ToDecimal(view.GetRowCellValue(0, "西药费")));
                 Assert.Equal(0m, Convert.ToDecimal(view.GetRowCellValue(1, "化验费")));
-                Assert.Equal(new[] { "内科", "" }, Col(view, "门诊科室"));
-                Assert.Equal(new[] { "检验科", "检验科" }, Col(view, "住院科室"));
-                Assert.Equal(new[] { "ZS", "LS" }, Col(view, "简拼"));
+                Assert.Equal(new[] { "内科", "" }, FormParts.Column(view, "门诊科室"));
+                Assert.Equal(new[] { "检验科", "检验科" }, FormParts.Column(view, "住院科室"));
+                Assert.Equal(new[] { "ZS", "LS" }, FormParts.Column(view, "简拼"));
                 Assert.Equal(Money(1800m), view.Columns["金额"].SummaryText);
                 Assert.Equal(Money(1200m), view.Columns["预交款"].SummaryText);
 
                 // 门诊号精确，姓名或简拼包含
-                Ctl<TextEdit>(form, "textEditPatientNo").EditValue = "MZ100";
+                FormParts.Get<TextEdit>(form, "textEditPatientNo").EditValue = "MZ100";
                 Run();
-                Assert.Equal(new[] { "张三" }, Col(view, "姓名"));
-                Ctl<TextEdit>(form, "textEditPatientNo").EditValue = "";
-                Ctl<TextEdit>(form, "textEditPatientName").EditValue = "ls";
+                Assert.Equal(new[] { "张三" }, FormParts.Column(view, "姓名"));
+                FormParts.Get<TextEdit>(form, "textEditPatientNo").EditValue = "";
+                FormParts.Get<TextEdit>(form, "textEditPatientName").EditValue = "ls";
                 Run();
-                Assert.Equal(new[] { "李四" }, Col(view, "姓名"));
-                Ctl<TextEdit>(form, "textEditPatientName").EditValue = "";
+                Assert.Equal(new[] { "李四" }, FormParts.Column(view, "姓名"));
+                FormParts.Get<TextEdit>(form, "textEditPatientName").EditValue = "";
 
                 // 上月：只有上月结算的那位
-                Ctl<DateEdit>(form, "textEditTimeStart").EditValue = DateTimeHelper.GetLastMonth().startDate;
-                Ctl<DateEdit>(form, "textEditTimeEnd").EditValue = DateTimeHelper.GetLastMonth().endDate;
+                FormParts.Get<DateEdit>(form, "textEditTimeStart").EditValue = DateTimeHelper.GetLastMonth().startDate;
+                FormParts.Get<DateEdit>(form, "textEditTimeEnd").EditValue = DateTimeHelper.GetLastMonth().endDate;
                 Run();
-                Assert.Equal(new[] { "王五" }, Col(view, "姓名"));
+                Assert.Equal(new[] { "王五" }, FormParts.Column(view, "姓名"));
 
                 // 查询出错：提示查询失败，表格为空，进度面板隐藏
                 string message = null;
                 Ui.OnModal(box =>
                 {
-                    message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) ?? box.Text;
+                    message = FormParts.MessageBoxText(box);
                     box.Close();
                 });
                 TestDb.Exec("RENAME TABLE pt_froms TO pt_froms_off");
@@ -224,7 +209,7 @@ namespace DXApp.Tests
             {
                 var form = new FrmCommonReport { type = type, Text = type };
                 form.Show();
-                check((DataTable)Ctl<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource, Ctl<GridView>(form, "gridView1"));
+                check((DataTable)FormParts.Get<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource, FormParts.Get<GridView>(form, "gridView1"));
                 form.Close();
             }
 

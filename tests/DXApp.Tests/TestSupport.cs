@@ -1,8 +1,13 @@
 using System.Configuration;
 using System.Data;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using MySqlConnector;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -102,6 +107,51 @@ namespace DXApp.Tests
         public static void DoEvents()
         {
             for (int i = 0; i < 3; i++) Application.DoEvents();
+        }
+    }
+
+    /// <summary>
+    /// 测试里操作窗体的小工具：设计器生成的私有字段、表格右键菜单、下拉选取。
+    /// </summary>
+    internal static class FormParts
+    {
+        public static T Get<T>(object form, string field) =>
+            (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        /// <summary>在表格的 row 行上右键，点弹出菜单（窗体的 popup 字段）里标题为 caption 的项。</summary>
+        public static void Menu(Form form, GridView view, int row, string popup, string caption)
+        {
+            view.RightClick(row);
+            var menu = Get<PopupMenu>(form, popup).Menu;
+            var item = menu.Items.Cast<ToolStripItem>().Single(i => i.Text == caption);
+            menu.Close();
+            item.PerformClick();
+        }
+
+        /// <summary>从下拉列表里点选显示文字为 text 的行。</summary>
+        public static void Pick(LookUpEditBase edit, string text)
+        {
+            var p = edit.Properties;
+            edit.SelectRow(p.GetDataSourceList().Cast<object>().Single(r => Convert.ToString(p.GetRowValue(r, p.DisplayMember)) == text));
+        }
+
+        public static int Row(GridView view, string column, object value) =>
+            Enumerable.Range(0, view.RowCount).Single(h => Equals(view.GetRowCellValue(h, column), value));
+
+        /// <summary>表格一列各行的值（文字）。</summary>
+        public static List<string> Column(GridView view, string column) =>
+            Enumerable.Range(0, view.RowCount).Select(h => Convert.ToString(view.GetRowCellValue(h, column))).ToList();
+
+        /// <summary>WinForms 的 MessageBox 显示的文字（Mono 存在 msgbox_text 字段里）。</summary>
+        public static string MessageBoxText(Form box) =>
+            (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) ?? box.Text;
+
+        /// <summary>一边处理消息一边等 done 成立，最多 seconds 秒。</summary>
+        public static void WaitFor(Func<bool> done, int seconds = 20)
+        {
+            for (var until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; Thread.Sleep(20))
+                Application.DoEvents();
+            Assert.True(done());
         }
     }
 }

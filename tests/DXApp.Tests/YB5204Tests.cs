@@ -77,21 +77,11 @@ namespace DXApp.Tests
 
         GridView View(string gridName) => (GridView)((GridControl)form.Controls.Find(gridName, true)[0]).MainView;
 
-        static List<string> Column(GridView view, string field) =>
-            Enumerable.Range(0, view.RowCount).Select(h => Convert.ToString(view.GetRowCellValue(h, field))).ToList();
-
         List<string> Search(string keyword, string grid)
         {
             ((TextEdit)form.Controls.Find("textEditKeyWords", true)[0]).EditValue = keyword;
             ((SimpleButton)form.Controls.Find("simpleButton查询", true)[0]).PerformClick();
-            return Column(View(grid), "姓名").OrderBy(n => n).ToList();
-        }
-
-        static void WaitFor(Func<bool> done)
-        {
-            for (var until = DateTime.Now.AddSeconds(20); !done() && DateTime.Now < until; Thread.Sleep(20))
-                Application.DoEvents();
-            Assert.True(done());
+            return FormParts.Column(View(grid), "姓名").OrderBy(n => n).ToList();
         }
 
         [Fact]
@@ -110,10 +100,10 @@ namespace DXApp.Tests
             Search("", "gridControl患者");
             var patients = View("gridControl患者");
             var fees = View("gridControl费用");
-            patients.ClickRow(Column(patients, "姓名").IndexOf("张三"));
-            WaitFor(() => fees.RowCount > 0);
+            patients.ClickRow(FormParts.Column(patients, "姓名").IndexOf("张三"));
+            FormParts.WaitFor(() => fees.RowCount > 0);
 
-            Assert.Equal(new[] { "青霉素", "血常规" }, Column(fees, "HilistName"));
+            Assert.Equal(new[] { "青霉素", "血常规" }, FormParts.Column(fees, "HilistName"));
             Assert.Equal("明细项目费用总金额", fees.Columns["DetItemFeeSumamt"].Caption);
             Assert.Equal("医保目录名称", fees.Columns["HilistName"].Caption);
             Assert.Equal("参保人支付金额", fees.Columns["InspcScpAmt"].Caption);
@@ -121,8 +111,8 @@ namespace DXApp.Tests
                 Assert.Equal(string.Format("{0:c}", sum), fees.Columns[field].SummaryText);
 
             var inpatients = View("gridControl住院患者");
-            inpatients.ClickRow(Column(inpatients, "姓名").IndexOf("王五"));
-            WaitFor(() => Column(fees, "HilistName").SequenceEqual(new[] { "床位费" }));
+            inpatients.ClickRow(FormParts.Column(inpatients, "姓名").IndexOf("王五"));
+            FormParts.WaitFor(() => FormParts.Column(fees, "HilistName").SequenceEqual(new[] { "床位费" }));
         }
 
         [Fact]
@@ -130,8 +120,8 @@ namespace DXApp.Tests
         {
             Search("", "gridControl患者");
             var patients = View("gridControl患者");
-            patients.ClickRow(Column(patients, "姓名").IndexOf("李四"));
-            WaitFor(() => Ui.Messages.Count > 0);
+            patients.ClickRow(FormParts.Column(patients, "姓名").IndexOf("李四"));
+            FormParts.WaitFor(() => Ui.Messages.Count > 0);
 
             Assert.Equal("5204接口返回结果：未查询到人员编号P002、就诊IDM002的费用明细", Ui.Messages.Single());
             Assert.Equal(0, View("gridControl费用").RowCount);

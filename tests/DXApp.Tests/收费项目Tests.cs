@@ -1,5 +1,4 @@
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -91,7 +90,7 @@ namespace DXApp.Tests
                 FormParts.Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit核算类别"), "化验");
                 FormParts.Get<SimpleButton>(f, "simpleButton确定").PerformClick();
             });
-            Ui.OnModal(box => { notice = FormParts.Texts(box); box.Close(); }); // WinForms 的 MessageBox
+            Ui.OnModal(box => { notice = FormParts.MessageBoxText(box); box.Close(); }); // WinForms 的 MessageBox
             // 双击和菜单的 编辑 都打开编辑窗体
             Grid(form).DoubleClickRow(FormParts.Row(Grid(form), "收费项目编码", "A001"));
 
@@ -169,42 +168,5 @@ namespace DXApp.Tests
             Assert.Equal(new[] { "血常规" }, FormParts.Column(FormParts.Get<GridView>(form, "gridView医嘱"), "项目名称"));
             form.Close();
         }
-    }
-
-    /// <summary>
-    /// 测试里操作窗体的小工具：设计器生成的私有字段、表格右键菜单、下拉选取。
-    /// </summary>
-    internal static class FormParts
-    {
-        public static T Get<T>(object form, string field) =>
-            (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
-        /// <summary>在表格的 row 行上右键，点弹出菜单（窗体的 popup 字段）里标题为 caption 的项。</summary>
-        public static void Menu(Form form, GridView view, int row, string popup, string caption)
-        {
-            view.RightClick(row);
-            var menu = Get<PopupMenu>(form, popup).Menu;
-            var item = menu.Items.Cast<ToolStripItem>().Single(i => i.Text == caption);
-            menu.Close();
-            item.PerformClick();
-        }
-
-        /// <summary>从下拉列表里点选显示文字为 text 的行。</summary>
-        public static void Pick(LookUpEditBase edit, string text)
-        {
-            var p = edit.Properties;
-            edit.SelectRow(p.GetDataSourceList().Cast<object>().Single(r => Convert.ToString(p.GetRowValue(r, p.DisplayMember)) == text));
-        }
-
-        public static int Row(GridView view, string column, object value) =>
-            Enumerable.Range(0, view.RowCount).Single(h => Equals(view.GetRowCellValue(h, column), value));
-
-        public static List<object> Column(GridView view, string column) =>
-            Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, column)).ToList();
-
-        /// <summary>窗体对象里的全部文字字段（读 Mono 的 MessageBox 显示的内容）。</summary>
-        public static string Texts(Form form) =>
-            string.Join("|", form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form)));
     }
 }
