@@ -119,6 +119,12 @@ namespace SqlSugar
         }
     }
 
+    static class Mapping
+    {
+        internal static string ColumnName(MemberInfo p) => p.GetCustomAttribute<SugarColumn>()?.ColumnName ?? p.Name;
+        internal static string Quote(string name) => "`" + name.Replace("`", "``") + "`";
+    }
+
     /// <summary>Table and column mapping of an entity: SugarTable / SugarColumn, else the class and property names.</summary>
     static class EntityInfo<T> where T : class, new()
     {
@@ -129,15 +135,15 @@ namespace SqlSugar
             public bool IsPrimaryKey, IsIdentity;
         }
 
-        internal static readonly string Table = Quote(typeof(T).GetCustomAttribute<SugarTable>()?.TableName ?? typeof(T).Name);
+        internal static readonly string Table = Mapping.Quote(typeof(T).GetCustomAttribute<SugarTable>()?.TableName ?? typeof(T).Name);
 
         internal static readonly List<Column> Columns = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
             .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
             .Select(p =>
             {
                 var a = p.GetCustomAttribute<SugarColumn>();
-                string name = a?.ColumnName ?? p.Name;
-                return new Column { Property = p, Name = name, Quoted = Quote(name), IsPrimaryKey = a?.IsPrimaryKey == true, IsIdentity = a?.IsIdentity == true };
+                string name = Mapping.ColumnName(p);
+                return new Column { Property = p, Name = name, Quoted = Mapping.Quote(name), IsPrimaryKey = a?.IsPrimaryKey == true, IsIdentity = a?.IsIdentity == true };
             }).ToList();
 
         internal static List<Column> Keys
@@ -155,8 +161,6 @@ namespace SqlSugar
             ps.Add(new SugarParameter("@k" + ps.Count, k.Property.GetValue(entity)));
             return $"{k.Quoted} = @k{ps.Count - 1}";
         }));
-
-        static string Quote(string name) => "`" + name.Replace("`", "``") + "`";
 
         internal static object Default(Type t) => t.IsValueType ? Activator.CreateInstance(t) : null;
 
@@ -185,48 +189,22 @@ namespace SqlSugar
                 return null;
             }
             if (target.IsInstanceOfType(value)) return value;
-            if (target == typeof(Guid)) return value is byte[] b ? new Guid(b) : Guid.Parse(value.ToString());
             if (target == typeof(string)) return Convert.ToString(value, CultureInfo.InvariantCulture);
-            if (target.IsEnum) return Enum.ToObject(target, Convert.ToInt64(value));
             return Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
         }
     }
 
-    /// <summary>Simple lambda conditions (it.x == value, &amp;&amp;, ||, !) to parameterised SQL; captured values are evaluated.</summary>
+    /// <summary>Lambda conditions of the form it.x == value to parameterised SQL; the value is evaluated.</summary>
     static class WhereSql
     {
-        internal static string Build(LambdaExpression lambda, List<SugarParameter> ps) => Visit(lambda.Body, lambda.Parameters[0], ps);
-
-        static string Visit(Expression e, ParameterExpression it, List<SugarParameter> ps)
+        internal static string Build(LambdaExpression lambda, List<SugarParameter> ps)
         {
-            switch (e)
-            {
-                case BinaryExpression b when b.NodeType == ExpressionType.AndAlso:
-                    return $"({Visit(b.Left, it, ps)} AND {Visit(b.Right, it, ps)})";
-                case BinaryExpression b when b.NodeType == ExpressionType.OrElse:
-                    return $"({Visit(b.Left, it, ps)} OR {Visit(b.Right, it, ps)})";
-                case UnaryExpression u when u.NodeType == ExpressionType.Not:
-                    return $"NOT ({Visit(u.Operand, it, ps)})";
-                case BinaryExpression b:
-                    string op = b.NodeType switch
-                    {
-                        ExpressionType.Equal => "=", ExpressionType.NotEqual => "<>",
-                        ExpressionType.LessThan => "<", ExpressionType.LessThanOrEqual => "<=",
-                        ExpressionType.GreaterThan => ">", ExpressionType.GreaterThanOrEqual => ">=",
-                        _ => throw new NotSupportedException("Condition: " + b)
-                    };
-                    string l = Operand(b.Left, it, ps), r = Operand(b.Right, it, ps);
-                    if (r == "NULL" || l == "NULL")
-                    {
-                        string col = r == "NULL" ? l : r;
-                        if (op == "=") return $"{col} IS NULL";
-                        if (op == "<>") return $"{col} IS NOT NULL";
-                    }
-                    return $"{l} {op} {r}";
-                default:
-                    if (Column(e, it) is string c) return $"{c} = 1";
-                    throw new NotSupportedException("Condition: " + e);
-            }
+            var it = lambda.Parameters[0];
+            if (lambda.Body is not BinaryExpression { NodeType: ExpressionType.Equal } b)
+                throw new NotSupportedException("Condition: " + lambda.Body);
+            string l = Operand(b.Left, it, ps), r = Operand(b.Right, it, ps);
+            if (r == "NULL" || l == "NULL") return $"{(r == "NULL" ? l : r)} IS NULL";
+            return $"{l} = {r}";
         }
 
         static string Operand(Expression e, ParameterExpression it, List<SugarParameter> ps)
@@ -242,12 +220,7 @@ namespace SqlSugar
         static string Column(Expression e, ParameterExpression it)
         {
             while (e is UnaryExpression u && u.NodeType is ExpressionType.Convert or ExpressionType.ConvertChecked) e = u.Operand;
-            if (e is MemberExpression m && m.Expression == it)
-            {
-                var a = (m.Member as PropertyInfo)?.GetCustomAttribute<SugarColumn>();
-                return "`" + (a?.ColumnName ?? m.Member.Name).Replace("`", "``") + "`";
-            }
-            return null;
+            return e is MemberExpression m && m.Expression == it ? Mapping.Quote(Mapping.ColumnName(m.Member)) : null;
         }
     }
 }

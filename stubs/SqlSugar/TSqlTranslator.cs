@@ -1,6 +1,6 @@
 // Stand-in for SQL Server's T-SQL dialect: translates the T-SQL DXApp sends into MariaDB SQL, statement by
 // statement, on tokens (so string literals are never touched): [names], #temp tables, IF OBJECT_ID … DROP TABLE,
-// SELECT … INTO #t, TOP n, CROSS/OUTER APPLY of a one-row aggregate, PIVOT, GETDATE, ISNULL, ISNUMERIC,
+// SELECT … INTO #t, TOP n, CROSS APPLY of a one-row aggregate, PIVOT, GETDATE, ISNULL, ISNUMERIC,
 // DATEDIFF(DAY…), DATEADD, col.value('(/a/b)[1]', …) and string + concatenation.
 using System.Text;
 
@@ -352,7 +352,7 @@ namespace SqlSugar
         {
             while (true)
             {
-                int i = Top(t).Where(k => k + 2 < t.Count && (t[k].Is("CROSS") || t[k].Is("OUTER")) && t[k + 1].Is("APPLY") && t[k + 2].IsOp("(")).DefaultIfEmpty(-1).First();
+                int i = Top(t).Where(k => k + 2 < t.Count && t[k].Is("CROSS") && t[k + 1].Is("APPLY") && t[k + 2].IsOp("(")).DefaultIfEmpty(-1).First();
                 if (i < 0) return t;
                 int c = Close(t, i + 2), a = c + 1;
                 if (a < t.Count && t[a].Is("AS")) a++;
@@ -469,20 +469,15 @@ namespace SqlSugar
                 repl = $"(CASE WHEN ({args[0]}) REGEXP {Lit(@"^[[:space:]]*[-+]?[$]?[[:space:]]*([0-9][0-9,]*([.][0-9]*)?|[.][0-9]+)([eEdD][-+]?[0-9]+)?[[:space:]]*$")} THEN 1 ELSE 0 END)";
             else if (fn.Is("DATEDIFF") && args.Count == 3)
             {
-                if (!(inner[0].Is("DAY") || inner[0].Is("DD") || inner[0].Is("D")))
+                if (!IsDay(inner[0]))
                     throw new NotSupportedException("DATEDIFF(" + args[0] + ", …)");
                 repl = $"DATEDIFF({args[2]}, {args[1]})";   // day boundaries crossed from a to b
             }
             else if (fn.Is("DATEADD") && args.Count == 3)
             {
-                string unit = args[0].Trim().ToUpperInvariant() switch
-                {
-                    "DAY" or "DD" or "D" => "DAY", "MONTH" or "MM" or "M" => "MONTH", "YEAR" or "YY" or "YYYY" => "YEAR",
-                    "WEEK" or "WK" or "WW" => "WEEK", "HOUR" or "HH" => "HOUR", "MINUTE" or "MI" or "N" => "MINUTE",
-                    "SECOND" or "SS" or "S" => "SECOND",
-                    _ => throw new NotSupportedException("DATEADD(" + args[0] + ", …)")
-                };
-                repl = $"DATE_ADD({args[2]}, INTERVAL ({args[1]}) {unit})";
+                if (!IsDay(inner[0]))
+                    throw new NotSupportedException("DATEADD(" + args[0] + ", …)");
+                repl = $"DATE_ADD({args[2]}, INTERVAL ({args[1]}) DAY)";
             }
             if (repl == null) return false;
             bool sp = o[o.Count - drop].Sp;
@@ -490,6 +485,9 @@ namespace SqlSugar
             o.AddRange(Parse(repl, sp));
             return true;
         }
+
+        /// <summary>The day unit of DATEDIFF/DATEADD, the only one the code sends.</summary>
+        static bool IsDay(Tok t) => t.Is("DAY") || t.Is("DD") || t.Is("D");
 
         static readonly HashSet<string> Keywords = new(StringComparer.OrdinalIgnoreCase)
         { "AND", "OR", "NOT", "LIKE", "IN", "IS", "THEN", "ELSE", "WHEN", "CASE", "END", "SELECT", "WHERE", "ON", "AS", "BETWEEN", "FROM", "BY", "HAVING", "RETURN", "EXISTS", "SET", "VALUES" };
