@@ -11,4 +11,4 @@ mono stubs/YBGateway/bin/Debug/net48/YBGateway.exe 18080 "$fees" &
 gateway=$!
 trap 'kill $gateway 2>/dev/null' EXIT
 cd src/bin/Debug/net48
-MONO_IOMAP=all mono DXApp.exe
+LANG=zh_CN.UTF-8 MONO_IOMAP=all mono DXApp.exe

@@ -11,7 +11,7 @@ fi
 bash stubs/SqlSugar/start-db.sh --fresh his_test || exit 1
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=$(mktemp)
-(cd tests/DXApp.Tests/bin/Debug/net48 && MONO_IOMAP=all mono "$runner" DXApp.Tests.dll -parallel none "$@") 2>&1 | tee "$out"
+(cd tests/DXApp.Tests/bin/Debug/net48 && LANG=zh_CN.UTF-8 MONO_IOMAP=all mono "$runner" DXApp.Tests.dll -parallel none "$@") 2>&1 | tee "$out"
 summary=$(grep -E "Total: [0-9]+" "$out" | tail -1)
 n() { sed -nE "s/.*$1: ([0-9]+).*/\1/p" <<<"$summary"; }
 total=$(n Total); failed=$(n Failed); errors=$(n Errors); skipped=$(n Skipped)

@@ -84,16 +84,24 @@ namespace DXApp.Tests
         [Fact]
         public void 选病区只列该病区在院患者_预出院灰色()
         {
-            var lookUp = (LookUpEdit)form.Controls.Find("lookUpEdit病区", true)[0];
-            var zaiyuan = View("gridControlPatientZaiyuan");
-
-            lookUp.EditValue = 20;
-            Assert.Equal(new[] { "李三" }, FormParts.Column(zaiyuan, "姓名"));
-
-            lookUp.EditValue = 10;
-            Assert.Equal(new[] { "张一", "张二" }.OrderBy(n => n), FormParts.Column(zaiyuan, "姓名").OrderBy(n => n));
-            Assert.Equal(Color.Gray, RowColors(zaiyuan)[FormParts.Column(zaiyuan, "姓名").IndexOf("张二")]);
-            Assert.Equal(Color.Empty, RowColors(zaiyuan)[FormParts.Column(zaiyuan, "姓名").IndexOf("张一")]);
+            // 用鼠标从下拉列表选病区，选后再点患者列表：在窗体自己的消息循环里做（另开一个，模态显示）
+            using var own = new FrmHushi();
+            var lookUp = (LookUpEdit)own.Controls.Find("lookUpEdit病区", true)[0];
+            var zaiyuan = (GridView)((GridControl)own.Controls.Find("gridControlPatientZaiyuan", true)[0]).MainView;
+            new User()
+                .Pick(lookUp, "外科病区")
+                .Do(() => Assert.Equal(new[] { "李三" }, FormParts.Column(zaiyuan, "姓名")))
+                .Pick(lookUp, "内科病区")
+                .Click(() => zaiyuan.GridControl)
+                .Do(() =>
+                {
+                    Assert.Equal(new[] { "张一", "张二" }.OrderBy(n => n), FormParts.Column(zaiyuan, "姓名").OrderBy(n => n));
+                    Assert.Equal(Color.Gray, RowColors(zaiyuan)[FormParts.Column(zaiyuan, "姓名").IndexOf("张二")]);
+                    Assert.Equal(Color.Empty, RowColors(zaiyuan)[FormParts.Column(zaiyuan, "姓名").IndexOf("张一")]);
+                })
+                .Do(own.Close)
+                .Start();
+            own.ShowDialog();
         }
 
         [Fact]
@@ -132,6 +140,12 @@ namespace DXApp.Tests
             Assert.Equal("张一", top.GetRowCellValue(0, "姓名"));
             Assert.Equal(100m, top.GetRowCellValue(0, "总金额"));
             Assert.Equal("在院", top.GetRowCellValue(0, "状态"));
+            // 表头一行（RowHeight 48，文字垂直居中）露出的部分放得下文字：不被空页脚挤掉、不被横向滚动条盖住
+            Ui.DoEvents();
+            var dgv = top.GridControl.DataGridView;
+            var row = dgv.GetRowDisplayRectangle(0, false);
+            int shown = dgv.Controls.OfType<HScrollBar>().Where(b => b.Visible).Select(b => b.Top).Append(dgv.Height).Min() - row.Top;
+            Assert.True(shown >= (48 + top.Columns["姓名"].AppearanceCell.Font.Height) / 2, $"表头行只露出 {shown} 像素");
             Assert.Equal(new[] { "医嘱Z1" }, FormParts.Column(View("gridControlYizhu"), "医嘱内容"));
             Assert.Equal(new[] { "阿莫西林Z1", "尿常规" }, FormParts.Column(View("gridControlFeiyong"), "收费项目"));
             Assert.Equal(new[] { "入院记录Z1" }, FormParts.Column(View("gridControlEmr"), "病历名称"));
@@ -158,7 +172,7 @@ namespace DXApp.Tests
             Assert.Equal(new[] { "化验费", "西药费" }, FormParts.Column(drg, "收费类别"));
             Assert.Equal(new[] { 50m, 30m }, FormParts.Column(drg, "金额").Select(decimal.Parse));
             Assert.Equal(new[] { "肺炎", "肺炎" }, FormParts.Column(drg, "疾病名称"));
-            Assert.Equal(string.Format("{0:c}", 80m), drg.Columns["金额"].SummaryText);
+            Assert.Equal("￥80.00", drg.Columns["金额"].SummaryText); // 按 zh-CN 显示人民币（Mono 用全角 ￥）
         }
     }
 }

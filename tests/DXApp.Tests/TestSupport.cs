@@ -1,5 +1,6 @@
 using System.Configuration;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -128,13 +129,6 @@ namespace DXApp.Tests
             item.PerformClick();
         }
 
-        /// <summary>从下拉列表里点选显示文字为 text 的行。</summary>
-        public static void Pick(LookUpEditBase edit, string text)
-        {
-            var p = edit.Properties;
-            edit.SelectRow(p.GetDataSourceList().Cast<object>().Single(r => Convert.ToString(p.GetRowValue(r, p.DisplayMember)) == text));
-        }
-
         public static int Row(GridView view, string column, object value) =>
             Enumerable.Range(0, view.RowCount).Single(h => Equals(view.GetRowCellValue(h, column), value));
 
@@ -152,6 +146,74 @@ namespace DXApp.Tests
             for (var until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; Thread.Sleep(20))
                 Application.DoEvents();
             Assert.True(done());
+        }
+    }
+
+    /// <summary>
+    /// 像用户那样用鼠标和键盘操作：xdotool 向 X 服务器发真实的事件，它们和用户操作时一样经过正在运行的消息循环
+    /// （模态窗口的 ShowDialog）。各步由界面线程的定时器依次执行：动作做完就回到消息循环，等的条件成立才做下一步；
+    /// 一步 20 秒还不成立就抛 TimeoutException（从消息循环里抛出，测试失败）。
+    /// </summary>
+    public class User
+    {
+        readonly Queue<Func<bool>> steps = new Queue<Func<bool>>();
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        DateTime since;
+
+        public User Do(Action action) { steps.Enqueue(() => { action(); return true; }); return this; }
+
+        public User WaitFor(Func<bool> ready) { steps.Enqueue(ready); return this; }
+
+        /// <summary>鼠标左键点 control 上的 at 点（默认正中）。</summary>
+        public User Click(Func<Control> control, Func<Control, Point> at = null) => Do(() =>
+        {
+            var c = control();
+            var p = c.PointToScreen(at?.Invoke(c) ?? new Point(c.Width / 2, c.Height / 2));
+            Xdotool($"mousemove --sync {p.X} {p.Y} click 1");
+        });
+
+        public User Type(string text) => Do(() => Xdotool("type --delay 50 " + text));
+
+        public User Key(string key) => Do(() => Xdotool("key " + key));
+
+        /// <summary>点编辑框右端的下拉按钮，等下拉窗口打开。</summary>
+        public User Open(PopupBaseEdit edit) =>
+            Click(() => edit, c => new Point(c.Width - 9, c.Height / 2)).WaitFor(() => edit.IsPopupOpen);
+
+        /// <summary>打开下拉列表，点显示 text 的那一行，等下拉窗口关上。</summary>
+        public User Pick(LookUpEditBase edit, string text) =>
+            Open(edit).Click(() => Popup<DataGridView>(edit), g =>
+            {
+                var grid = (DataGridView)g;
+                var cell = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).First(x => Equals(x.Value, text));
+                var r = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+                return new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
+            }).WaitFor(() => !edit.IsPopupOpen);
+
+        /// <summary>打开的下拉窗口里的控件（查找框、下拉表格）。</summary>
+        public static T Popup<T>(PopupBaseEdit edit) where T : Control
+        {
+            var dropDown = (ToolStripDropDown)typeof(PopupBaseEdit).GetField("dropDown", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+            var content = ((ToolStripControlHost)dropDown.Items[0]).Control;
+            return content as T ?? content.Controls.OfType<T>().First();
+        }
+
+        public void Start()
+        {
+            since = DateTime.Now;
+            timer.Tick += (s, e) =>
+            {
+                if (steps.Count == 0) { timer.Dispose(); return; }
+                if (steps.Peek()()) { steps.Dequeue(); since = DateTime.Now; }
+                else if (DateTime.Now - since > TimeSpan.FromSeconds(20)) { timer.Dispose(); throw new TimeoutException("用户操作的一步 20 秒没有结果"); }
+            };
+            timer.Start();
+        }
+
+        static void Xdotool(string args)
+        {
+            using var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", args) { UseShellExecute = false });
+            p.WaitForExit();
         }
     }
 }

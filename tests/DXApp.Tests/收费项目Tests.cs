@@ -57,12 +57,15 @@ namespace DXApp.Tests
                 FormParts.Get<TextEdit>(f, "textEdit零售价").Text = "25.5";
                 FormParts.Get<TextEdit>(f, "textEdit批发价").Text = "20";
                 FormParts.Get<TextEdit>(f, "textEdit优惠价").Text = "24";
-                FormParts.Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit收费类别"), "检查费");
-                FormParts.Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit会计科目"), "其他收入");
-                FormParts.Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit核算类别"), "检查");
-                FormParts.Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit病案费别"), "检查类");
-                FormParts.Get<SimpleButton>(f, "simpleButton确定").PerformClick();
-                f.Close(); // 新增后窗体不自己关
+                new User()
+                    .Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit收费类别"), "检查费")
+                    .Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit会计科目"), "其他收入")
+                    .Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit核算类别"), "检查")
+                    .Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit病案费别"), "检查类")
+                    .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定"))
+                    .WaitFor(() => Ui.Messages.Count > 0)
+                    .Do(f.Close) // 新增后窗体不自己关
+                    .Start();
             });
             FormParts.Menu(form, Grid(form), 0, "popupMenu1", "新增");
 
@@ -87,8 +90,8 @@ namespace DXApp.Tests
                 FormParts.Get<TextEdit>(f, "textEdit项目名称").Text = "血常规五分类";
                 FormParts.Get<TextEdit>(f, "textEdit零售价").Text = "十二元";
                 FormParts.Get<TextEdit>(f, "textEdit批发价").Text = "9.8";
-                FormParts.Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit核算类别"), "化验");
-                FormParts.Get<SimpleButton>(f, "simpleButton确定").PerformClick();
+                new User().Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit核算类别"), "化验")
+                    .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定")).Start();
             });
             Ui.OnModal(box => { notice = FormParts.MessageBoxText(box); box.Close(); }); // WinForms 的 MessageBox
             // 双击和菜单的 编辑 都打开编辑窗体
@@ -152,8 +155,8 @@ namespace DXApp.Tests
                 prefilled = new[] { FormParts.Get<TextEdit>(f, "textEdit项目编号").EditValue, FormParts.Get<TextEdit>(f, "textEdit项目名称").EditValue };
                 FormParts.Get<TextEdit>(f, "textEdit助记码").Text = "XCG";
                 FormParts.Get<TextEdit>(f, "textEdit零售价").Text = "12.50";
-                FormParts.Pick(FormParts.Get<LookUpEdit>(f, "lookUpEdit检验单类别"), "血液");
-                FormParts.Get<SimpleButton>(f, "simpleButton确定").PerformClick();
+                new User().Pick(FormParts.Get<LookUpEdit>(f, "lookUpEdit检验单类别"), "血液")
+                    .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定")).Start();
             });
             FormParts.Menu(form, Grid(form), FormParts.Row(Grid(form), "收费项目编码", "A001"), "popupMenu1", "新增为检验项目");
 

@@ -63,9 +63,9 @@ namespace DXApp.Tests
                 FormParts.Get<TextEdit>(f, "textEdit项目编号").Text = "L9";
                 FormParts.Get<TextEdit>(f, "textEdit项目名称").Text = "血脂四项";
                 FormParts.Get<TextEdit>(f, "textEdit零售价").Text = "36.5";
-                FormParts.Pick(FormParts.Get<LookUpEdit>(f, "lookUpEdit检验单类别"), "生化");
                 FormParts.Get<CheckEdit>(f, "checkEdit门诊屏蔽").Checked = true;
-                FormParts.Get<SimpleButton>(f, "simpleButton确定").PerformClick();
+                new User().Pick(FormParts.Get<LookUpEdit>(f, "lookUpEdit检验单类别"), "生化")
+                    .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定")).Start();
             });
             FormParts.Menu(form, Main(form), Click(form, "L1"), "popupMenuMain", "新增检验");
 
@@ -79,9 +79,9 @@ namespace DXApp.Tests
                 loaded = new[] { "textEdit项目名称", "textEdit简称", "textEdit备注" }.Select(n => FormParts.Get<TextEdit>(f, n).EditValue)
                     .Append(FormParts.Get<LookUpEdit>(f, "lookUpEdit检验单类别").EditValue).ToArray();
                 FormParts.Get<TextEdit>(f, "textEdit项目名称").Text = "肝功能八项";
-                FormParts.Pick(FormParts.Get<LookUpEdit>(f, "lookUpEdit检验单类别"), "免疫");
                 FormParts.Get<CheckEdit>(f, "checkEdit是否激活").Checked = false;
-                FormParts.Get<SimpleButton>(f, "simpleButton确定").PerformClick();
+                new User().Pick(FormParts.Get<LookUpEdit>(f, "lookUpEdit检验单类别"), "免疫")
+                    .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定")).Start();
             });
             FormParts.Menu(form, Main(form), Click(form, "L1"), "popupMenuMain", "编辑检验");
 
@@ -104,9 +104,12 @@ namespace DXApp.Tests
 
             Ui.OnModal(f =>
             {
-                FormParts.Pick(FormParts.Get<SearchLookUpEdit>(f, "searchLookUpEdit收费项目"), "白蛋白");
                 FormParts.Get<SpinEdit>(f, "spinEditNumber").EditValue = 3m;
-                FormParts.Get<SimpleButton>(f, "simpleButton确定").PerformClick();
+                var edit = FormParts.Get<SearchLookUpEdit>(f, "searchLookUpEdit收费项目");
+                // 在查找框里输入编号，按回车选第一行
+                new User().Open(edit).Click(() => User.Popup<TextBox>(edit)).Type("C3").Key("Return")
+                    .WaitFor(() => !edit.IsPopupOpen)
+                    .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定")).Start();
             });
             FormParts.Menu(form, Charge(form), -1, "popupMenuCharge", "新增费用"); // 表格空白处也能右键
             Assert.Equal(new object[] { "C1", "C3" }, FormParts.Column(Charge(form), "收费项目编码").OrderBy(x => x));

@@ -234,10 +234,19 @@ namespace DevExpress.XtraEditors
             dropDown.Items.Add(host);
             dropDown.Size = new Size(size.Width + 2, size.Height + 2);
             var dd = dropDown;
-            dd.Closed += (s, e) => { if (dropDown == dd) dropDown = null; BeginInvokeDispose(dd); };
+            dd.Closed += (s, e) => { if (dropDown == dd) dropDown = null; ReleaseKeyboard(dd); BeginInvokeDispose(dd); };
             dd.Show(this, new Point(0, Height));
             content.Focus();
         }
+
+        /// <summary>
+        /// Mono 显示下拉窗口时把它登记为接收键盘和鼠标的 ToolStrip，Close() 不撤销登记（只有点到别处才撤销）；
+        /// 不撤销就 Dispose，下一次点击或按键时消息循环访问它而抛 ObjectDisposedException。
+        /// </summary>
+        static readonly System.Reflection.PropertyInfo keyboardActive =
+            typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        static void ReleaseKeyboard(ToolStripDropDown dd) => keyboardActive?.SetValue(dd, false);
 
         void BeginInvokeDispose(ToolStripDropDown dd)
         {

@@ -89,13 +89,13 @@ namespace DevExpress.XtraGrid
             base.Dispose(disposing);
         }
 
-        /// <summary>按视图的选项显示/隐藏分组面板和页脚，并重画页脚。</summary>
+        /// <summary>按视图的选项显示/隐藏分组面板和页脚（页脚只写合计：没有合计列时不占位置），并重画页脚。</summary>
         internal void UpdatePanels()
         {
             if (!(mainView is GridView view)) return;
             groupPanel.Visible = view.OptionsView.ShowGroupPanel;
             groupPanel.Text = view.GroupPanelDisplayText;
-            footer.Visible = view.OptionsView.ShowFooter;
+            footer.Visible = view.OptionsView.ShowFooter && view.Columns.Any(c => c.SummaryItem.SummaryType != Data.SummaryItemType.None);
             footer.Invalidate();
         }
 
