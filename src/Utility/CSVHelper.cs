@@ -26,7 +26,7 @@ namespace Utility
                 int rowCount = 0;
                 bool firstRow = true;
                 //读取流
-                StreamReader sr = new StreamReader(fileName, System.Text.Encoding.Default);
+                StreamReader sr = new StreamReader(fileName, System.Text.Encoding.GetEncoding("GB2312"));
 
                 //记录每次读取的一行记录
                 string strLine = "";
@@ -93,7 +93,7 @@ namespace Utility
             int column = 0;
             try
             {
-                // Written in GB2312, while OpenCSVFile reads with the system default encoding.
+                // Written in GB2312, the encoding OpenCSVFile reads.
                 System.IO.StreamWriter fileStrm = new System.IO.StreamWriter(new System.IO.FileStream(path, System.IO.FileMode.CreateNew), System.Text.Encoding.GetEncoding("GB2312"));
 
 

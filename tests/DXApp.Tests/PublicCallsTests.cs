@@ -41,12 +41,12 @@ namespace DXApp.Tests
         }
 
         [Fact]
-        public void CSV导出后读回同样的行_首行也是数据()
+        public void CSV导出后读回同样的行_首行也是数据_中文不乱码()
         {
             var dt = new DataTable();
             dt.Columns.Add("a");
             dt.Columns.Add("b");
-            dt.Rows.Add("x1", "10");
+            dt.Rows.Add("血常规", "10");
             dt.Rows.Add("x2", "20");
             string path = Path.Combine(Path.GetTempPath(), "dxapp_csv_test.csv");
             CSVHelper.ExportToSvc(dt, path);
@@ -55,7 +55,7 @@ namespace DXApp.Tests
             DataTable back = CSVHelper.OpenCSVFile(path);
             Assert.Equal(new[] { "1", "2" }, back.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             Assert.Equal(2, back.Rows.Count);
-            Assert.Equal("x1", back.Rows[0]["1"]);
+            Assert.Equal("血常规", back.Rows[0]["1"]);
             Assert.Equal("20", back.Rows[1]["2"]);
         }
 

@@ -266,7 +266,7 @@ namespace DXApp.Tests
         }
 
         [Fact]
-        public void 预交款结存_出院患者分期初期间_入院患者期初为0()
+        public void 预交款结存_出院患者分期初期间_开始时间的预交款算期间_入院患者期初为0()
         {
             TestDb.Clear("pt_outhouse_list", "pt_inhouse_list", "fna_prefare_list", "fna_charge_list");
             var start = new DateTime(2025, 6, 1);
@@ -277,7 +277,8 @@ namespace DXApp.Tests
                 ('ZY20', 'C20', '王五', '2025-06-15'), ('ZY21', 'C21', '赵六', '2025-05-01')");
             TestDb.Exec(@"INSERT INTO fna_prefare_list (prefare_no, case_no, prefare_sort, prefare_fee, operate_date) VALUES
                 ('P1', 'C10', 1, 300, '2025-05-21'), ('P2', 'C10', 1, 1000, '2025-06-05'), ('P3', 'C10', 2, 500, '2025-06-06'),
-                ('P4', 'C20', 1, 400, '2025-06-16'), ('P5', 'C11', 1, 900, '2025-06-03')");
+                ('P4', 'C20', 1, 400, '2025-06-16'), ('P5', 'C11', 1, 900, '2025-06-03'),
+                ('P6', 'C10', 1, 200, '2025-06-01 00:00:00')"); // 正好在开始时间：算期间
             Charge("F1", "ZY10", "张三", "ZS", new DateTime(2025, 6, 1), 700m);
             Charge("F2", "ZY10", "张三", "ZS", new DateTime(2025, 6, 2), 500m);
             Charge("F3", "ZY10", "张三", "ZS", new DateTime(2025, 6, 3), 99m, abate: true);
@@ -287,7 +288,7 @@ namespace DXApp.Tests
 
             Assert.Equal(new[] { "ZY10", "ZY20" }, dt.Rows.Cast<DataRow>().Select(r => r["病人id"]));
             var cols = new[] { "期初预交款", "期间预交款", "期间消费", "期间补退款" };
-            Assert.Equal(new[] { 300m, 1000m, 1200m, 200m }, cols.Select(c => Convert.ToDecimal(dt.Rows[0][c])));
+            Assert.Equal(new[] { 300m, 1200m, 1200m, 0m }, cols.Select(c => Convert.ToDecimal(dt.Rows[0][c])));
             Assert.Equal(new[] { 0m, 400m, 150m, -250m }, cols.Select(c => Convert.ToDecimal(dt.Rows[1][c])));
             Assert.Equal(new DateTime(2025, 6, 10), dt.Rows[0]["出院时间"]);
             Assert.Equal(new DateTime(1900, 1, 1), dt.Rows[1]["出院时间"]); // SQL Server 把 '' 转成日期列的 1900-01-01

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
@@ -41,37 +42,69 @@ namespace DXApp.Tests
             form.Close();
         }
 
-        const string EmrXml = @"<emr>
+        /// <summary>rtf 里 text 所在处（第一个字符）的字体、颜色和对齐。</summary>
+        static (Font font, Color color, HorizontalAlignment align) At(RichEditControl edit, string text)
+        {
+            edit.Select(edit.Text.IndexOf(text), 1);
+            return (edit.SelectionFont, edit.SelectionColor, edit.SelectionAlignment);
+        }
+
+        [Fact]
+        public void 病历XML载入RichEdit_页眉正文页脚按各自样式()
+        {
+            const string xml = @"<emr>
   <style>
-    <text_styles><text_style style=""0"" size=""12"" color=""255,0,0,0"">宋体</text_style></text_styles>
-    <para_styles><para_style style=""1"" horz_align=""justify"" /></para_styles>
+    <text_styles><text_style style=""0"" size=""10"" color=""255,0,0,0"">宋体</text_style><text_style style=""5"" size=""16"" color=""255,255,0,0"">宋体</text_style></text_styles>
+    <para_styles><para_style style=""1"" horz_align=""center"" /><para_style style=""2"" horz_align=""justify"" /></para_styles>
   </style>
   <sections>
     <section margin=""20,30,20,30"">
       <header><items>
-        <item text_style=""0"">某某医院门诊病历</item>
+        <item text_style=""0"" para_style=""1"">某某医院门诊病历</item>
         <item text_style=""-3"" col=""2"" col_width=""50,50""><row><cell>姓名</cell><cell>张三</cell></row></item>
       </items></header>
-      <page><items><item text_style=""0"" para_style=""1"">主诉：头痛三天</item></items></page>
-      <footer><items><item text_style=""0"">医生：李四</item></items></footer>
+      <page><items><item text_style=""5"" para_style=""2"">主诉：头痛三天</item></items></page>
+      <footer><items><item text_style=""0"" para_style=""1"">医生：李四</item></items></footer>
     </section>
   </sections>
 </emr>";
-
-        [Fact]
-        public void 病历XML载入RichEdit()
-        {
             var edit = new RichEditControl();
             edit.Document.AppendText("旧内容");
-            new EMRToRichEditConverter(edit).LoadEMR(EmrXml);
-            Assert.Contains("某某医院门诊病历", edit.Text);
+            new EMRToRichEditConverter(edit).LoadEMR(xml);
             Assert.DoesNotContain("旧内容", edit.Text);
-            Assert.DoesNotContain("主诉", edit.Text); // LoadEMR 只写页眉，正文项目不处理
+            var (font, color, align) = At(edit, "主诉：头痛三天");
+            Assert.Equal((32f, Color.FromArgb(255, 0, 0), HorizontalAlignment.Left), (font.Size, color, align)); // justify 显示为左对齐
+            Assert.Equal((20f, HorizontalAlignment.Center), (At(edit, "某某医院门诊病历").font.Size, At(edit, "某某医院门诊病历").align));
+            Assert.Equal(HorizontalAlignment.Center, At(edit, "医生：李四").align);
+        }
 
-            var rtfEdit = new RichEditControl();
-            new EmrXmlToRtfConverter(rtfEdit, EmrXml);
-            foreach (var item in new[] { "某某医院门诊病历", "姓名张三", "主诉：头痛三天", "医生：李四" })
-                Assert.Contains(item, rtfEdit.Text);
+        [Fact]
+        public void 病历XML转RTF_字体颜色粗体对齐各归其位()
+        {
+            // 文字样式 1 与段落样式 1 同号；样式号含 bold 为粗体；颜色为 A,R,G,B
+            const string xml = @"<emr>
+  <style>
+    <text_styles>
+      <text_style style=""1"" size=""10"" color=""255,0,0,255"">DejaVu Sans</text_style>
+      <text_style style=""2bold"" size=""14"" color=""255,255,0,0"" backgroud_color=""255,255,255,0"">DejaVu Serif</text_style>
+    </text_styles>
+    <para_styles><para_style style=""1"" horz_align=""center"" /><para_style style=""3"" horz_align=""right"" /></para_styles>
+  </style>
+  <sections><section>
+    <header><items><item text_style=""1"" para_style=""1"">某某医院门诊病历&#10;</item></items></header>
+    <page><items><item text_style=""2bold"" para_style=""3"">2026年主诉：头痛&#10;</item></items></page>
+    <footer><items><item text_style=""1"">医生：李四</item></items></footer>
+  </section></sections>
+</emr>";
+            var edit = new RichEditControl();
+            new EmrXmlToRtfConverter(edit, xml);
+            Assert.Equal(new[] { "某某医院门诊病历", "2026年主诉：头痛", "医生：李四" }, edit.Text.Split('\n'));
+            var header = At(edit, "某某医院门诊病历");
+            Assert.Equal(("DejaVu Sans", 10f, false, Color.FromArgb(0, 0, 255), HorizontalAlignment.Center),
+                (header.font.Name, header.font.Size, header.font.Bold, header.color, header.align));
+            var page = At(edit, "2026年");
+            Assert.Equal(("DejaVu Serif", 14f, true, Color.FromArgb(255, 0, 0), HorizontalAlignment.Right),
+                (page.font.Name, page.font.Size, page.font.Bold, page.color, page.align));
         }
 
         [Fact]
@@ -93,7 +126,7 @@ namespace DXApp.Tests
             back.DisplayName = "处方笺（新）";
             manager.SaveReportToDatabase(back, "住院", "处方笺2", "改过", id);
             row = TestDb.Query("SELECT * FROM rpt_report_list_yq").Rows.Cast<System.Data.DataRow>().Single();
-            Assert.Equal(("门诊", "处方笺2", "改过"), ((string)row["type_title"], (string)row["report_title"], (string)row["remark"]));
+            Assert.Equal(("住院", "处方笺2", "改过"), ((string)row["type_title"], (string)row["report_title"], (string)row["remark"]));
             Assert.Equal("处方笺（新）", manager.LoadReportFromDatabase(id).DisplayName);
 
             var missing = Assert.Throws<ArgumentException>(() => manager.LoadReportFromDatabase(id + 100));

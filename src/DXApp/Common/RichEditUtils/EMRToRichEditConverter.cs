@@ -59,14 +59,14 @@ namespace DXApp.Common.RichEditUtils
             foreach (XmlNode style in textStyles)
             {
                 var charStyle = _richEdit.Document.CharacterStyles.CreateNew();
-                // Styles are named after their size attribute, so two text_style entries with the
-                // same size produce the same name.
-                charStyle.Name = $"Style_{style.Attributes["size"].Value}";
+                // Named after the style id that items give in text_style.
+                charStyle.Name = $"Style_{style.Attributes["style"].Value}";
 
                 // Doubles the size attribute, for example size 12 gives 24.
                 charStyle.FontSize = float.Parse(style.Attributes["size"].Value) * 2;
                 charStyle.ForeColor = ParseColor(style.Attributes["color"].Value);
                 charStyle.FontName = "宋体";
+                _richEdit.Document.CharacterStyles.Add(charStyle);
             }
 
             // 解析段落样式
@@ -74,11 +74,14 @@ namespace DXApp.Common.RichEditUtils
             foreach (XmlNode para in paraStyles)
             {
                 var paraStyle = _richEdit.Document.ParagraphStyles.CreateNew();
+                // Named after the style id that items give in para_style.
+                paraStyle.Name = $"Style_{para.Attributes["style"].Value}";
                 // Every value other than "justify" maps to Center, so "left" and "right" also come
                 // out centred.
                 paraStyle.Alignment = para.Attributes["horz_align"].Value == "justify"
                     ? ParagraphAlignment.Justify
                     : ParagraphAlignment.Center;
+                _richEdit.Document.ParagraphStyles.Add(paraStyle);
             }
         }
 
@@ -102,8 +105,9 @@ namespace DXApp.Common.RichEditUtils
             var header = sectionNode.SelectSingleNode("header");
             ParseHeaderFooter(header);
 
-            // 处理正文
-            var pageItems = sectionNode.SelectSingleNode("page/items");
+            // 处理正文和页脚
+            ParseHeaderFooter(sectionNode.SelectSingleNode("page"));
+            ParseHeaderFooter(sectionNode.SelectSingleNode("footer"));
         }
 
         /// <summary>
@@ -126,7 +130,7 @@ namespace DXApp.Common.RichEditUtils
                 {
                     // Requires a numeric text_style attribute. When the attribute is missing, this
                     // line throws.
-                    InsertFormattedText(item.InnerText, int.Parse(item.Attributes["text_style"].Value));
+                    InsertFormattedText(item.InnerText, int.Parse(item.Attributes["text_style"].Value), item.Attributes["para_style"]?.Value);
                 }
             }
         }
@@ -162,21 +166,18 @@ namespace DXApp.Common.RichEditUtils
             }
         }
 
-        private void InsertFormattedText(string text, int styleId)
+        private void InsertFormattedText(string text, int styleId, string paraStyleId)
         {
             // 插入文本
             var range = _richEdit.Document.AppendText(text + "\n");
 
             var cp = _richEdit.Document.BeginUpdateCharacters(range);
-            // Looks up the name "Style_" plus styleId. ParseStyles names styles by size, so this
-            // only resolves when the id equals a size value.
             cp.Style = _richEdit.Document.CharacterStyles[$"Style_{styleId}"]; // 假设由 ParseStyles 创建了相应样式
             _richEdit.Document.EndUpdateCharacters(cp);
 
             // 使用指定段落样式
             var para = _richEdit.Document.BeginUpdateParagraphs(range);
-            // Uses styleId as a position in the paragraph style collection, not as a name.
-            para.Style = _richEdit.Document.ParagraphStyles[styleId];
+            para.Style = _richEdit.Document.ParagraphStyles[$"Style_{paraStyleId}"];
             _richEdit.Document.EndUpdateParagraphs(para);
         }
         // 示例：解析颜色逻辑

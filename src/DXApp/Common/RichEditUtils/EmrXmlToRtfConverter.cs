@@ -16,6 +16,7 @@ namespace DXApp.Common.RichEditUtils
 
         // 存储样式映射关系
         private readonly Dictionary<string, string> _styleMap = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> _paraStyleMap = new Dictionary<string, string>();
         private readonly List<Color> _colorPalette = new List<Color>();
         private readonly List<string> _fontFamilies = new List<string>();
 
@@ -39,6 +40,24 @@ namespace DXApp.Common.RichEditUtils
             var styleNode = _xmlDoc.SelectSingleNode("//style");
             if (styleNode == null) return;
 
+            // 构建颜色表（文字色和底色），样式引用它们的序号
+            foreach (XmlNode node in styleNode.SelectNodes($"//text_style"))
+            {
+                foreach (string colorStr in new[] { node.Attributes["color"]?.Value, node.Attributes["backgroud_color"]?.Value })
+                    if (!string.IsNullOrEmpty(colorStr) && !_colorPalette.Contains(ParseColor2(colorStr)))
+                        _colorPalette.Add(ParseColor2(colorStr));
+            }
+
+            // 构建字体表
+            foreach (XmlNode node in styleNode.SelectNodes($"//text_style"))
+            {
+                string fontFamily = node.InnerText.Trim();
+                // The font table keeps its first-seen order, and GetFontIndex relies on that
+                // order.
+                if (!_fontFamilies.Contains(fontFamily))
+                    _fontFamilies.Add(fontFamily);
+            }
+
             // 解析文本样式
             var textStyles = styleNode.SelectNodes("text_styles/text_style");
             foreach (XmlNode node in textStyles)
@@ -53,10 +72,10 @@ namespace DXApp.Common.RichEditUtils
                 string fontColor = ParseColor(node.Attributes["color"]?.Value);
                 string bgColor = ParseColor(node.Attributes["backgroud_color"]?.Value);
                 string styleAttr = node.Attributes["style"]?.Value ?? "";
-                string Bold = styleAttr.Contains("bold") ? "b" : "";
-                // The colour is written as hex digits after \cf, for example 255,0,0 becomes
-                // \cfFF0000, but \cf expects an index into the colour table.
-                _styleMap[styleId] = $"\\f{GetFontIndex(fontName)}\\fs{fontSize}\\cf{fontColor}\\cb{bgColor}{Bold}";
+                string Bold = styleAttr.Contains("bold") ? @"\b" : "";
+                // The trailing space ends the last control word, so item text that starts with
+                // digits is not read as its parameter.
+                _styleMap[styleId] = $"\\f{GetFontIndex(fontName)}\\fs{fontSize}\\cf{fontColor}\\cb{bgColor}{Bold} ";
             }
 
             // 解析段落样式
@@ -70,28 +89,9 @@ namespace DXApp.Common.RichEditUtils
                     "right" => @"\qr",
                     _ => @"\ql"
                 };
-                // Paragraph styles share _styleMap with text styles, so an equal style value
-                // overwrites the text entry.
-                _styleMap[node.Attributes["style"]?.Value] = alignCode;
+                _paraStyleMap[node.Attributes["style"]?.Value] = alignCode + " ";
             }
 
-            // 构建颜色表
-            foreach (XmlNode node in styleNode.SelectNodes($"//text_style"))
-            {
-                string colorStr = node.Attributes["color"]?.Value;
-                if (!string.IsNullOrEmpty(colorStr) && !_colorPalette.Contains(ParseColor2(colorStr)))
-                    _colorPalette.Add(ParseColor2(colorStr));
-            }
-
-            // 构建字体表
-            foreach (XmlNode node in styleNode.SelectNodes($"//text_style"))
-            {
-                string fontFamily = node.InnerText.Trim();
-                // The font table keeps its first-seen order, and GetFontIndex relies on that
-                // order.
-                if (!_fontFamilies.Contains(fontFamily))
-                    _fontFamilies.Add(fontFamily);
-            }
         }
 
         // 辅助方法示例
@@ -120,13 +120,13 @@ namespace DXApp.Common.RichEditUtils
 
             // 字体表
             rtfBuilder.AppendLine(@"{\fonttbl");
-            // Fonts get indices starting at 0 in the table, while GetFontIndex adds 1.
             foreach (var (font, index) in _fontFamilies.Select((f, i) => (f, i)))
                 rtfBuilder.AppendLine($@"{{\f{index}\fswiss {font};}}");
             rtfBuilder.AppendLine("}");
 
             // 颜色表
-            rtfBuilder.AppendLine(@"{\colortbl");
+            // 序号 0 是默认色（无颜色的样式用它），调色板从 1 开始
+            rtfBuilder.AppendLine(@"{\colortbl;");
             foreach (var color in _colorPalette)
                 rtfBuilder.AppendLine($@"\red{color.R}\green{color.G}\blue{color.B};");
             rtfBuilder.AppendLine("}");
@@ -158,11 +158,11 @@ namespace DXApp.Common.RichEditUtils
             var items = section.SelectNodes(".//page/items/item");
             foreach (XmlNode item in items)
             {
+                ApplyParaStyle(item, content);
                 ApplyTextStyle(item, content);
                 // Item text is appended without escaping, so a backslash or brace in the text is
                 // read as RTF syntax.
                 content.Append(item.InnerText.Replace("\n", @"\par "));
-                ApplyParaStyle(item, content);
             }
 
             // 处理页脚
@@ -175,9 +175,9 @@ namespace DXApp.Common.RichEditUtils
 
             foreach (XmlNode item in headerFooter.SelectNodes("items/item"))
             {
+                ApplyParaStyle(item, content);
                 ApplyTextStyle(item, content);
                 content.Append(item.InnerText.Replace("\n", @"\par "));
-                ApplyParaStyle(item, content);
             }
         }
 
@@ -194,29 +194,22 @@ namespace DXApp.Common.RichEditUtils
         {
             if (item.Attributes["para_style"] == null) return;
             string style = item.Attributes["para_style"].Value;
-            if (_styleMap.TryGetValue(style, out string align))
+            if (_paraStyleMap.TryGetValue(style, out string align))
                 content.Append(align);
         }
 
         // 辅助方法 -------------------
         private string ParseColor(string colorStr)
         {
-            if (string.IsNullOrEmpty(colorStr)) return "0"; // 黑色
-            var components = colorStr.Split(',');
-            // Fewer than three components, or an empty string, give "0". Only the first three
-            // values are read.
-            if (components.Length < 3) return "0"; // 确保有足够的颜色成分
-
-            int r = int.Parse(components[0]);
-            int g = int.Parse(components[1]);
-            int b = int.Parse(components[2]);
-            return $"{r:X2}{g:X2}{b:X2}";
+            if (string.IsNullOrEmpty(colorStr)) return "0"; // 默认色
+            // A,R,G,B 在颜色表里的序号（表的第 0 项是默认色）
+            return (_colorPalette.IndexOf(ParseColor2(colorStr)) + 1).ToString();
         }
 
         private int GetFontIndex(string fontFamily)
         {
-            // Returns 0 for a font that is not in the list, because IndexOf gives -1.
-            return _fontFamilies.IndexOf(fontFamily) + 1;
+            // 字体表的序号从 0 开始
+            return _fontFamilies.IndexOf(fontFamily);
         }
     }
 }

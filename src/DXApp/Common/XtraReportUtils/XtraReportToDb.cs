@@ -31,8 +31,7 @@ namespace DXApp.Common.XtraReportUtils
         }
 
         /// <summary>
-        /// Only report_id, report_title, remark and data are written. type_title is set on the
-        /// entity but not in the column list, so the stored type never changes here.
+        /// Only report_id, type_title, report_title, remark and data are written.
         /// </summary>
         public static void UpdateReportTemplate(int templateId, string typeName, string templateName, string description, string templateContent)
         {
@@ -51,6 +50,7 @@ namespace DXApp.Common.XtraReportUtils
                 .UpdateColumns(it => new
                 {
                     it.report_id,
+                    it.type_title,
                     it.report_title,
                     it.remark,
                     it.data

@@ -151,7 +151,7 @@ namespace DXApp.DAL.report
                                                  SELECT SUM(prefare_fee) AS prepaid
                                                      FROM fna_prefare_list
                                                      WHERE case_no = pt_outhouse_list.case_no AND prefare_sort = '1'
-                                                       AND operate_date > @begin_date) t1
+                                                       AND operate_date >= @begin_date) t1
                                  CROSS APPLY (
                                                  SELECT SUM(total_fee) AS consumption FROM fna_charge_list WHERE patient_no = pt_outhouse_list.patient_no AND abate_flag = '0') t2
                             WHERE oh_time BETWEEN @begin_date AND @end_date
@@ -180,8 +180,8 @@ namespace DXApp.DAL.report
             // Each outpatient-list row is a patient discharged in the range, and each
             // inpatient-list row is a patient admitted in the range. A patient in both lists
             // appears twice. In the first part, opening prepayment is prepayments before
-            // @begin_date and period prepayment is those after it. A prepayment stamped exactly at
-            // @begin_date falls in neither. The settlement column is consumption minus period
+            // @begin_date and period prepayment is those from it on, so a prepayment stamped exactly
+            // at @begin_date belongs to the period. The settlement column is consumption minus period
             // prepayment: consuming 1200 after prepaying 1000 gives 200. For admitted patients,
             // every prepayment counts as period prepayment and opening prepayment is 0. The
             // discharge time is '', which SQL Server may convert to a default date when it matches
