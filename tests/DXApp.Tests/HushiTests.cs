@@ -66,7 +66,7 @@ namespace DXApp.Tests
             TestDb.Exec(@"INSERT INTO fna_charge_list (charge_no, patient_source, hosp_pkno, patient_no, item_no, item_name, fare_sort_id, amount, price, total_fee, operator_id, operate_date)
                           VALUES (@chargeNo, 2, 'H', @no, @chargeNo, @item, @sort, 1, @fee, @fee, 1, @t)", new { chargeNo, no, sort, item, fee, t = Today.AddDays(-1) });
 
-        GridView View(string gridName) => (GridView)((GridControl)form.Controls.Find(gridName, true)[0]).MainView;
+        GridView View(string gridName, Form on = null) => (GridView)((GridControl)(on ?? form).Controls.Find(gridName, true)[0]).MainView;
 
         /// <summary>各行画出时（RowCellStyle 之后）的底色。</summary>
         static List<Color> RowColors(GridView view)
@@ -87,7 +87,7 @@ namespace DXApp.Tests
             // 用鼠标从下拉列表选病区，选后再点患者列表：在窗体自己的消息循环里做（另开一个，模态显示）
             using var own = new FrmHushi();
             var lookUp = (LookUpEdit)own.Controls.Find("lookUpEdit病区", true)[0];
-            var zaiyuan = (GridView)((GridControl)own.Controls.Find("gridControlPatientZaiyuan", true)[0]).MainView;
+            var zaiyuan = View("gridControlPatientZaiyuan", own);
             new User()
                 .Pick(lookUp, "外科病区")
                 .Do(() => Assert.Equal(new[] { "李三" }, FormParts.Column(zaiyuan, "姓名")))
