@@ -50,32 +50,33 @@ namespace DXApp.Tests
         }
 
         [Fact]
-        public void 病历XML载入RichEdit_页眉正文页脚按各自样式()
+        public void 病历XML载入RichEdit_页眉表格正文页脚按各自样式_无页脚的节()
         {
             const string xml = @"<emr>
   <style>
-    <text_styles><text_style style=""0"" size=""10"" color=""255,0,0,0"">宋体</text_style><text_style style=""5"" size=""16"" color=""255,255,0,0"">宋体</text_style></text_styles>
-    <para_styles><para_style style=""1"" horz_align=""center"" /><para_style style=""2"" horz_align=""justify"" /></para_styles>
+    <text_styles><text_style style=""0"" size=""12"" color=""255,0,0,0"">宋体</text_style><text_style style=""5"" size=""16"" color=""255,255,0,0"">宋体</text_style></text_styles>
+    <para_styles><para_style style=""1"" horz_align=""center"" /><para_style style=""2"" horz_align=""justify"" /><para_style style=""3"" horz_align=""right"" /></para_styles>
   </style>
   <sections>
     <section margin=""20,30,20,30"">
       <header><items>
         <item text_style=""0"" para_style=""1"">某某医院门诊病历</item>
-        <item text_style=""-3"" col=""2"" col_width=""50,50""><row><cell>姓名</cell><cell>张三</cell></row></item>
+        <item text_style=""-3"" col=""2"" col_width=""50,50""><row><cell>姓名</cell><cell>张三</cell></row><row><cell>性别</cell><cell>男</cell></row></item>
       </items></header>
       <page><items><item text_style=""5"" para_style=""2"">主诉：头痛三天</item></items></page>
-      <footer><items><item text_style=""0"" para_style=""1"">医生：李四</item></items></footer>
+      <footer><items><item text_style=""0"" para_style=""3"">医生：李四</item></items></footer>
     </section>
+    <section margin=""20""><header><items><item text_style=""0"" para_style=""3"">第二页</item></items></header></section>
   </sections>
 </emr>";
             var edit = new RichEditControl();
             edit.Document.AppendText("旧内容");
             new EMRToRichEditConverter(edit).LoadEMR(xml);
-            Assert.DoesNotContain("旧内容", edit.Text);
+            Assert.Equal(new[] { "某某医院门诊病历", "姓名\t张三", "性别\t男", "主诉：头痛三天", "医生：李四", "第二页", "" }, edit.Text.Split('\n'));
             var (font, color, align) = At(edit, "主诉：头痛三天");
-            Assert.Equal((32f, Color.FromArgb(255, 0, 0), HorizontalAlignment.Left), (font.Size, color, align)); // justify 显示为左对齐
-            Assert.Equal((20f, HorizontalAlignment.Center), (At(edit, "某某医院门诊病历").font.Size, At(edit, "某某医院门诊病历").align));
-            Assert.Equal(HorizontalAlignment.Center, At(edit, "医生：李四").align);
+            Assert.Equal((16f, Color.FromArgb(255, 0, 0), HorizontalAlignment.Left), (font.Size, color, align)); // justify 显示为左对齐
+            Assert.Equal((12f, HorizontalAlignment.Center), (At(edit, "某某医院门诊病历").font.Size, At(edit, "某某医院门诊病历").align));
+            Assert.Equal(HorizontalAlignment.Right, At(edit, "医生：李四").align);
         }
 
         [Fact]

@@ -30,6 +30,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal DocumentRange(int start, int length) { StartOffset = start; LengthValue = length; }
 
         public DocumentPosition Start => new DocumentPosition(StartOffset);
+        public DocumentPosition End => new DocumentPosition(StartOffset + LengthValue);
         public int Length => LengthValue;
     }
 

@@ -62,8 +62,8 @@ namespace DXApp.Common.RichEditUtils
                 // Named after the style id that items give in text_style.
                 charStyle.Name = $"Style_{style.Attributes["style"].Value}";
 
-                // Doubles the size attribute, for example size 12 gives 24.
-                charStyle.FontSize = float.Parse(style.Attributes["size"].Value) * 2;
+                // The size attribute is the size in points.
+                charStyle.FontSize = float.Parse(style.Attributes["size"].Value);
                 charStyle.ForeColor = ParseColor(style.Attributes["color"].Value);
                 charStyle.FontName = "宋体";
                 _richEdit.Document.CharacterStyles.Add(charStyle);
@@ -76,11 +76,13 @@ namespace DXApp.Common.RichEditUtils
                 var paraStyle = _richEdit.Document.ParagraphStyles.CreateNew();
                 // Named after the style id that items give in para_style.
                 paraStyle.Name = $"Style_{para.Attributes["style"].Value}";
-                // Every value other than "justify" maps to Center, so "left" and "right" also come
-                // out centred.
-                paraStyle.Alignment = para.Attributes["horz_align"].Value == "justify"
-                    ? ParagraphAlignment.Justify
-                    : ParagraphAlignment.Center;
+                paraStyle.Alignment = para.Attributes["horz_align"].Value switch
+                {
+                    "center" => ParagraphAlignment.Center,
+                    "right" => ParagraphAlignment.Right,
+                    "justify" => ParagraphAlignment.Justify,
+                    _ => ParagraphAlignment.Left
+                };
                 _richEdit.Document.ParagraphStyles.Add(paraStyle);
             }
         }
@@ -116,6 +118,8 @@ namespace DXApp.Common.RichEditUtils
         /// <param name="node"></param>
         private void ParseHeaderFooter(XmlNode node)
         {
+            if (node == null) return;
+
             var position = _richEdit.Document.Range.Start;
 
             // 处理所有项目
@@ -143,7 +147,7 @@ namespace DXApp.Common.RichEditUtils
         private void ParseTable(XmlNode tableNode)
         {
             var table = _richEdit.Document.Tables.Create(
-                _richEdit.Document.CaretPosition,
+                _richEdit.Document.Range.End,
                 tableNode.SelectNodes("row").Count,
                 int.Parse(tableNode.Attributes["col"].Value)
             );
@@ -159,6 +163,7 @@ namespace DXApp.Common.RichEditUtils
                 foreach (XmlNode cell in rowNode.SelectNodes("cell"))
                 {
                     var cellRange = table.Rows[row].Cells[col];
+                    _richEdit.Document.Replace(cellRange.Range, cell.InnerText);
 
                     col++;
                 }
