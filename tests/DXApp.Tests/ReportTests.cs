@@ -163,10 +163,13 @@ namespace DXApp.Tests
                 Assert.Equal(Money(1800m), view.Columns["金额"].SummaryText);
                 Assert.Equal(Money(1200m), view.Columns["预交款"].SummaryText);
 
-                // 门诊号精确，姓名或简拼包含
+                // 门诊号或住院号精确，姓名或简拼包含
                 FormParts.Get<TextEdit>(form, "textEditPatientNo").EditValue = "MZ100";
                 Run();
                 Assert.Equal(new[] { "张三" }, FormParts.Column(view, "姓名"));
+                FormParts.Get<TextEdit>(form, "textEditPatientNo").EditValue = "ZY2";
+                Run();
+                Assert.Equal(new[] { "李四" }, FormParts.Column(view, "姓名"));
                 FormParts.Get<TextEdit>(form, "textEditPatientNo").EditValue = "";
                 FormParts.Get<TextEdit>(form, "textEditPatientName").EditValue = "ls";
                 Run();

@@ -104,10 +104,9 @@ namespace DXApp.Tests
 
             Ui.OnModal(f =>
             {
-                FormParts.Get<SpinEdit>(f, "spinEditNumber").EditValue = 3m;
                 var edit = FormParts.Get<SearchLookUpEdit>(f, "searchLookUpEdit收费项目");
-                // 在查找框里输入编号，按回车选第一行
-                new User().Open(edit).Click(() => User.Popup<TextBox>(edit)).Type("C3").Key("Return")
+                // 数量预设 0：全选后输入 3；在查找框里输入编号，按回车选第一行
+                new User().Click(() => FormParts.Get<SpinEdit>(f, "spinEditNumber")).Key("ctrl+a").Type("3").Open(edit).Click(() => User.Popup<TextBox>(edit)).Type("C3").Key("Return")
                     .WaitFor(() => !edit.IsPopupOpen)
                     .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定")).Start();
             });

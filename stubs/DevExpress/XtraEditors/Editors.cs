@@ -404,6 +404,11 @@ namespace DevExpress.XtraEditors
             Controls.Add(numeric);
             HookInner(numeric);
             numeric.ValueChanged += (s, e) => { if (!updating) SetEditValue(numeric.Value, true); };
+            // 输入的数字即时成为 EditValue（Mono 在旧值为 0 时不一定引发 ValueChanged）
+            numeric.TextChanged += (s, e) =>
+            {
+                if (!updating && decimal.TryParse(numeric.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d)) SetEditValue(d, false);
+            };
             SetEditValue(0m, true);
         }
 

@@ -224,7 +224,7 @@ namespace DXApp.Forms.report
             List<SugarParameter> parameters = new List<SugarParameter>();
 
             // The filters are appended after the PIVOT, so they test the pivoted output. That is
-            // why they use 结算时间 and the un-aliased source names diagnose_no, patient_name and 简拼,
+            // why they use 结算时间 and the un-aliased source names diagnose_no, case_no, patient_name and 简拼,
             // which are still in scope there.
             sql += " AND 结算时间>= @startTime";
             parameters.Add(new SugarParameter("@startTime", starttime));
@@ -234,9 +234,8 @@ namespace DXApp.Forms.report
 
             if (!string.IsNullOrEmpty(patient_no))
             {
-                // The number box is labelled for outpatient or inpatient numbers, but this
-                // condition matches diagnose_no only.
-                sql += " AND diagnose_no = @patient_no";
+                // The number box takes an outpatient or an inpatient number, so either one matches.
+                sql += " AND (diagnose_no = @patient_no or case_no = @patient_no)";
                 parameters.Add(new SugarParameter("@patient_no", patient_no));
             }
 
