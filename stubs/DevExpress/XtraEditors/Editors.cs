@@ -405,10 +405,7 @@ namespace DevExpress.XtraEditors
             HookInner(numeric);
             numeric.ValueChanged += (s, e) => { if (!updating) SetEditValue(numeric.Value, true); };
             // 输入的数字即时成为 EditValue（Mono 在旧值为 0 时不一定引发 ValueChanged）
-            numeric.TextChanged += (s, e) =>
-            {
-                if (!updating && decimal.TryParse(numeric.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d)) SetEditValue(d, false);
-            };
+            numeric.TextChanged += (s, e) => { if (!updating && ToDecimal(numeric.Text) is decimal d) SetEditValue(d, false); };
             SetEditValue(0m, true);
         }
 
