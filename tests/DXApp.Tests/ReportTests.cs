@@ -245,12 +245,14 @@ namespace DXApp.Tests
                 (10, 2, 'ZY1', '入院记录', @at, 1), (11, 2, 'ZY1', '会诊记录', @at, 1), (12, 1, 'ZY1', '入院记录', @at, 1),
                 (13, 2, 'ZY1', '出院记录', @at, 9), (14, 2, 'ZY2', '首次病程记录', @at, 1)", new { at = now });
             TestDb.Exec(@"INSERT INTO emr_file_struct_infos (emr_file_id, struct_index, data_element_no, data_value) VALUES
-                (10, 1, 'H13254', '腹痛一天'), (10, 2, 'H13008', '进食后腹痛'), (14, 1, 'H13941', '病例特点')");
+                (10, 1, 'H13254', '腹痛一天'), (10, 2, 'H13008', '进食后腹痛'), (14, 1, 'H13941', '病例特点'),
+                (14, 2, 'H13515', '心肺无异常'), (14, 3, 'H13515', '腹软')"); // 一个数据元存了两个值：取其一，查询不出错
             Open("住院病历书写查询", (ward, _) =>
             {
                 Assert.Equal(new[] { "李四", "张三" }, ward.Rows.Cast<DataRow>().Select(r => r["患者姓名"]));
                 Assert.Equal(new object[] { DBNull.Value, "腹痛一天" }, ward.Rows.Cast<DataRow>().Select(r => r["主诉"]));
                 Assert.Equal(new object[] { "病例特点", DBNull.Value }, ward.Rows.Cast<DataRow>().Select(r => r["病例特点首次病程"]));
+                Assert.Contains(ward.Rows[0]["体格检查"], new object[] { "心肺无异常", "腹软" });
                 Assert.Equal(new object[] { "内科", "检验科" }, ward.Rows.Cast<DataRow>().Select(r => r["住院科室"]));
             });
 
@@ -294,7 +296,7 @@ namespace DXApp.Tests
             Assert.Equal(new[] { 300m, 1200m, 1200m, 0m }, cols.Select(c => Convert.ToDecimal(dt.Rows[0][c])));
             Assert.Equal(new[] { 0m, 400m, 150m, -250m }, cols.Select(c => Convert.ToDecimal(dt.Rows[1][c])));
             Assert.Equal(new DateTime(2025, 6, 10), dt.Rows[0]["出院时间"]);
-            Assert.Equal(new DateTime(1900, 1, 1), dt.Rows[1]["出院时间"]); // SQL Server 把 '' 转成日期列的 1900-01-01
+            Assert.Equal(DBNull.Value, dt.Rows[1]["出院时间"]);
         }
     }
 }

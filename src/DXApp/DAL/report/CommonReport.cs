@@ -68,9 +68,9 @@ namespace DXApp.DAL.report
 
         /// <summary>
         /// Inpatient records read their sections from emr_file_struct_infos by data element number,
-        /// not from the record XML the outpatient query uses. The first five subqueries have no TOP
-        /// 1, so a record with two values for one element makes SQL Server raise an error and the
-        /// whole query fails. There is no date limit, so the result grows with every admission on
+        /// not from the record XML the outpatient query uses. Every subquery takes TOP 1, so a
+        /// record with two values for one element shows only one of them. There is no date
+        /// limit, so the result grows with every admission on
         /// the ward list.
         /// </summary>
         public static DataTable get住院病历书写查询()
@@ -89,10 +89,10 @@ namespace DXApp.DAL.report
                               pr.person_name 住院医生,
                               emr_file_list.operate_date 病历书写时间,
                               emr_file_list.emr_file_id 病历编号,
-                              (SELECT data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H13254') AS 主诉,
-                              (SELECT data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H13008') AS 现病史入院情况,
-                              (SELECT data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H10067') AS 既往史,
-                              (SELECT data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H13515') AS 体格检查,
+                              (SELECT TOP 1 data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H13254') AS 主诉,
+                              (SELECT TOP 1 data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H13008') AS 现病史入院情况,
+                              (SELECT TOP 1 data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H10067') AS 既往史,
+                              (SELECT TOP 1 data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H13515') AS 体格检查,
                               (SELECT TOP 1 data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H13530') AS 辅助检查,
                               (SELECT TOP 1 data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H12950') AS 传染病史,
                               (SELECT TOP 1 data_value FROM emr_file_struct_infos WHERE emr_file_id = emr_file_list.emr_file_id AND data_element_no = 'H13034') AS 个人史,
@@ -164,7 +164,7 @@ namespace DXApp.DAL.report
                              , COALESCE(t1.prepaid, 0) AS '期间预交款'
                              , COALESCE(t2.consumption, 0) AS '期间消费'
                              , COALESCE(t2.consumption, 0) - COALESCE(t1.prepaid, 0) AS '期间补退款'
-                             , '' AS '出院时间'
+                             , NULL AS '出院时间'
 
                             FROM pt_inhouse_list
                                  CROSS APPLY (
@@ -184,8 +184,7 @@ namespace DXApp.DAL.report
             // at @begin_date belongs to the period. The settlement column is consumption minus period
             // prepayment: consuming 1200 after prepaying 1000 gives 200. For admitted patients,
             // every prepayment counts as period prepayment and opening prepayment is 0. The
-            // discharge time is '', which SQL Server may convert to a default date when it matches
-            // the UNION column type. BETWEEN includes both ends, so an end time at midnight drops
+            // discharge time is NULL for them. BETWEEN includes both ends, so an end time at midnight drops
             // the rest of that day.
             return dt;
         }
