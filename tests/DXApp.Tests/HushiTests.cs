@@ -125,6 +125,10 @@ namespace DXApp.Tests
             Assert.Equal(Color.LightGray, colors[names.IndexOf("赵八")]);
             Assert.Equal(Color.Empty, colors[names.IndexOf("赵六")]);
 
+            ((DateEdit)form.Controls.Find("dateEditEnd", true)[0]).EditValue = Today; // 结束日期零点：当天入院的也列出
+            search.PerformClick();
+            Assert.Contains("赵七", FormParts.Column(chuyuan, "姓名"));
+
             keywords.EditValue = "QJ";  // 助记码
             search.PerformClick();
             Assert.Equal(new[] { "钱九" }, FormParts.Column(chuyuan, "姓名"));

@@ -26,7 +26,7 @@ namespace DXApp.Tests
             TestDb.Exec("INSERT INTO bse_fare_identity (pk_id, fare_identity_name) VALUES (1,'自费'),(2,'职工医保')");
             // 门诊结算：张三、李四在范围内；住院来源、无结算区划、范围外的不列
             Square("S1", 1, "张三", "ZS", "P001", "M001", "220100", Today.AddDays(-2));
-            Square("S2", 1, "李四", "LS", "P002", "M002", "220100", Today.AddDays(-1));
+            Square("S2", 1, "李四", "LS", "P002", "M002", "220100", Today.AddDays(-1).AddHours(9));
             Square("S3", 2, "张五", "ZW", "P005", "M005", "220100", Today.AddDays(-1));
             Square("S4", 1, "张六", "ZL", "P006", "M006", "", Today.AddDays(-1));
             Square("S5", 1, "张七", "ZQ", "P007", "M007", "220100", Today.AddDays(-60));
@@ -92,6 +92,9 @@ namespace DXApp.Tests
             Assert.Equal(new[] { "李四" }, Search(" LS ", "gridControl患者"));  // 助记码，去掉空格
             Assert.Equal(new[] { "王五", "赵九" }.OrderBy(n => n), Search("", "gridControl住院患者"));
             Assert.Equal(new[] { "赵九" }, Search("ZJ", "gridControl住院患者"));
+            // 结束日期是零点：那一整天的结算都列出
+            ((DateEdit)form.Controls.Find("dateEditEnd", true)[0]).EditValue = Today.AddDays(-1);
+            Assert.Equal(new[] { "张三", "李四" }.OrderBy(n => n), Search("", "gridControl患者"));
         }
 
         [Fact]

@@ -62,7 +62,7 @@ namespace DXApp.Forms.hushi
 
             //查询条件 [入院时间]
             starttime = (DateTime)dateEditStart.EditValue;
-            endtime = (DateTime)dateEditEnd.EditValue;
+            endtime = ((DateTime)dateEditEnd.EditValue).Date.AddDays(1);
             //datagridview赋值
 
             getPatientDataZaiyuan();
@@ -82,7 +82,7 @@ namespace DXApp.Forms.hushi
         private void simpleButtonSearch_Click(object sender, EventArgs e)
         {
             starttime = (DateTime)(dateEditStart.EditValue);
-            endtime = (DateTime)(dateEditEnd.EditValue);
+            endtime = ((DateTime)dateEditEnd.EditValue).Date.AddDays(1);
             // A null or empty keyword adds no name filter in getPatientDataChuyuan.
             keywords = (string)textEditKeyWords.EditValue;
             // Search reloads both lists. The ward filter applies only to the in-house list, and
@@ -226,13 +226,12 @@ namespace DXApp.Forms.hushi
 
             Dictionary<string, object> parameters = new Dictionary<string, object>();
 
-            // Both bounds are inclusive and compare the full admission time, including the time of
-            // day set in the date editors. For example, an end of 2025-06-29 00:00 leaves out
-            // admissions later that day.
+            // The start compares the full admission time set in the date editor. The end bound is
+            // the start of the day after the chosen end date, so the whole end day is listed.
             sql += " AND citem.ih_operate_time >= @startTime";
             parameters["startTime"] = starttime;
 
-            sql += " AND citem.ih_operate_time <= @endTime";
+            sql += " AND citem.ih_operate_time < @endTime";
             parameters["endTime"] = endtime;
 
             if (!string.IsNullOrEmpty(keywords))

@@ -44,10 +44,10 @@ namespace DXApp.Forms.医保._52医保服务查询
         }
         public void GetDataGridView()
         {
-            // EditValue is cast directly, so both date boxes must hold a value. BETWEEN includes
-            // both bounds, so a row stamped exactly at the end time is still listed.
+            // EditValue is cast directly, so both date boxes must hold a value. The end bound is
+            // the start of the day after the chosen end date, so the whole end day is listed.
             starttime = (DateTime)dateEditStart.EditValue;
-            endtime = (DateTime)dateEditEnd.EditValue;
+            endtime = ((DateTime)dateEditEnd.EditValue).Date.AddDays(1);
             // Surrounding spaces are trimmed, so a keyword of only spaces counts as empty and
             // disables the filter.
             keywords = textEditKeyWords.Text.Trim();
@@ -80,7 +80,7 @@ namespace DXApp.Forms.医保._52医保服务查询
                             WHERE
                               status = 1 and a.patient_source !=2
                               and int_params10!=''
-                              AND (operate_date BETWEEN @startTime AND @endTime)
+                              AND (operate_date >= @startTime AND operate_date < @endTime)
                             ";
             var param1 = new List<SugarParameter> {
                 new SugarParameter("@startTime", starttime),
@@ -124,7 +124,7 @@ namespace DXApp.Forms.医保._52医保服务查询
                                     WHERE
                                       1 = 1 
                                       and  b.fare_identity_name !='自费' and  状态 !='取消入院'
-                                      AND (入院时间 BETWEEN @startTime AND @endTime)
+                                      AND (入院时间 >= @startTime AND 入院时间 < @endTime)
 
                             ";
             var param2 = new List<SugarParameter> {
