@@ -91,6 +91,8 @@ namespace DXApp.Tests
             new User()
                 .Pick(lookUp, "外科病区")
                 .Do(() => Assert.Equal(new[] { "李三" }, FormParts.Column(zaiyuan, "姓名")))
+                .Key("ctrl+Delete") // 清空病区：列出全院
+                .WaitFor(() => zaiyuan.RowCount == 3)
                 .Pick(lookUp, "内科病区")
                 .Click(() => zaiyuan.GridControl)
                 .Do(() =>

@@ -77,6 +77,8 @@ namespace DXApp.Tests
                 timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => Poll();
                 timer.Start();
+                // 事件处理里的异常：Mono 默认只打印并关掉窗口，这里让它从消息循环抛出，测试失败
+                Application.ThreadException += (s, e) => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.Exception).Throw();
             }
         }
 

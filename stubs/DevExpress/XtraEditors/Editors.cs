@@ -234,7 +234,14 @@ namespace DevExpress.XtraEditors
             dropDown.Items.Add(host);
             dropDown.Size = new Size(size.Width + 2, size.Height + 2);
             var dd = dropDown;
-            dd.Closed += (s, e) => { if (dropDown == dd) dropDown = null; ReleaseKeyboard(dd); BeginInvokeDispose(dd); };
+            dd.Closed += (s, e) =>
+            {
+                if (dropDown == dd) dropDown = null;
+                ReleaseKeyboard(dd);
+                BeginInvokeDispose(dd);
+                // 选了一行或按键关上时，焦点回到编辑框
+                if (e.CloseReason is ToolStripDropDownCloseReason.CloseCalled or ToolStripDropDownCloseReason.Keyboard) textBox.Focus();
+            };
             dd.Show(this, new Point(0, Height));
             content.Focus();
         }

@@ -20,6 +20,8 @@ namespace DevExpress.XtraEditors
         public LookUpEditBase(RepositoryItemLookUpEditBase properties) : base(properties)
         {
             textBox.Click += (s, e) => { if (!IsPopupOpen) ShowPopup(); };
+            // Ctrl+Del 清空：EditValue 变成 null。
+            textBox.KeyDown += (s, e) => { if (e.Control && e.KeyCode == Keys.Delete) EditValue = null; };
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]

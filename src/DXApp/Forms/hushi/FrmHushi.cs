@@ -71,8 +71,8 @@ namespace DXApp.Forms.hushi
         private void lookUpEdit病区_EditValueChanged(object sender, EventArgs e)
         {
             LookUpEdit ward = sender as LookUpEdit;
-            // EditValue.ToString() throws if the picker is cleared to null.
-            ward_id = ward.EditValue.ToString();
+            // A picker cleared to null leaves ward_id null, which lists every ward.
+            ward_id = ward.EditValue?.ToString();
             getPatientDataZaiyuan();
         }
 
