@@ -51,6 +51,22 @@ namespace DevExpress.XtraRichEdit.API.Native
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
+    /// <summary>A range that the group may edit while the document is protected.</summary>
+    public class RangePermission
+    {
+        internal RangePermission(DocumentRange range) { Range = range; }
+        public DocumentRange Range { get; }
+        public string Group { get; set; }
+    }
+
+    public class RangePermissionCollection : Collection<RangePermission>
+    {
+        readonly Document _document;
+        internal RangePermissionCollection(Document document, IEnumerable<RangePermission> items) : base(items.ToList()) { _document = document; }
+
+        public RangePermission CreateRangePermission(DocumentRange range) => new RangePermission(_document.Track(new DocumentRange(range.StartOffset, range.LengthValue)));
+    }
+
     public class CharacterStyle
     {
         public string Name { get; set; }
@@ -176,12 +192,14 @@ namespace DevExpress.XtraRichEdit.API.Native
     {
         readonly RichEditControl _edit;
         readonly List<DocumentRange> _ranges = new List<DocumentRange>();
+        List<RangePermission> _permissions = new List<RangePermission>();
 
         internal Document(RichEditControl edit)
         {
             _edit = edit;
             Tables = new TableCollection(this);
             Reset();
+            _edit.SelectionChanged += (s, e) => { if (IsDocumentProtected) _edit.ReadOnly = !InPermission(); };
         }
 
         public DocumentRange Range => new DocumentRange(0, _edit.TextLength);
@@ -198,7 +216,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public void Protect(string password)
         {
             IsDocumentProtected = true;
-            _edit.ReadOnly = true;
+            _edit.ReadOnly = !InPermission();
         }
 
         public void Unprotect()
@@ -206,6 +224,18 @@ namespace DevExpress.XtraRichEdit.API.Native
             IsDocumentProtected = false;
             _edit.ReadOnly = false;
         }
+
+        public RangePermissionCollection BeginUpdateRangePermissions() => new RangePermissionCollection(this, _permissions);
+
+        /// <summary>While the document is protected, the user may edit where the selection lies inside a permitted range.</summary>
+        public void EndUpdateRangePermissions(RangePermissionCollection permissions)
+        {
+            _permissions = permissions.ToList();
+            if (IsDocumentProtected) _edit.ReadOnly = !InPermission();
+        }
+
+        bool InPermission() => _permissions.Any(p => p.Range.StartOffset <= _edit.SelectionStart
+            && _edit.SelectionStart + _edit.SelectionLength <= p.Range.StartOffset + p.Range.LengthValue);
 
         public void BeginUpdate() => _edit.BeginUpdate();
         public void EndUpdate() => _edit.EndUpdate();
@@ -267,6 +297,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal void Reset()
         {
             _ranges.Clear();
+            _permissions = new List<RangePermission>();
             Bookmarks = new BookmarkCollection();
             CharacterStyles = new CharacterStyleCollection();
             ParagraphStyles = new ParagraphStyleCollection();

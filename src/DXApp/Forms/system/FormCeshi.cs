@@ -89,14 +89,17 @@ namespace DXApp.Forms.system
 
           // 处理可编辑区域
           document = richEditControl1.Document;
-          // Unprotect runs once per bookmark, so protection is lifted only when the document has
-          // at least one bookmark. With no bookmarks the document stays protected after the
-          // placeholders are filled.
+          // Each bookmark range is made editable for everyone while the rest of the document
+          // stays protected.
+          RangePermissionCollection rangePermissions = document.BeginUpdateRangePermissions();
           foreach (Bookmark bookmark in richEditControl1.Document.Bookmarks)
           {
             DocumentRange docRange = bookmark.Range;
-            richEditControl1.Document.Unprotect();
+            RangePermission permission = rangePermissions.CreateRangePermission(docRange);
+            permission.Group = "Everyone";
+            rangePermissions.Add(permission);
           }
+          document.EndUpdateRangePermissions(rangePermissions);
 
           // 解锁可编辑区域
           UnlockEditableRegions(document);
