@@ -85,6 +85,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
 
+        /// <summary>分组行的句柄是负数（这里不画分组行，所以不会有）。</summary>
+        public bool IsGroupRow(int rowHandle) => rowHandle < 0 && rowHandle != GridControl.InvalidRowHandle;
+
         /// <summary>行句柄 → 数据源中的序号（按分组列、排序列排好的顺序）。</summary>
         int[] Order => order ??= ComputeOrder();
 

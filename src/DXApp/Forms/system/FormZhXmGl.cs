@@ -329,7 +329,8 @@ namespace DXApp.Forms.system
             DataRow? row = view.GetDataRow(ps[0]);
             if (row == null)
             {
-               MessageBox.Show("请先选择一行！");
+               if (!view.IsGroupRow(ps[0]))
+                   MessageBox.Show("请先选择一行！");
                 return;
             }
 
