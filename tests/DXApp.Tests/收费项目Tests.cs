@@ -79,7 +79,7 @@ namespace DXApp.Tests
         }
 
         [Fact]
-        public void 编辑收费项目_零售价不是数字时保留原价并提示()
+        public void 编辑收费项目_零售价不是数字时提示且不保存()
         {
             var form = Open();
             string notice = null;
@@ -91,7 +91,8 @@ namespace DXApp.Tests
                 FormParts.Get<TextEdit>(f, "textEdit零售价").Text = "十二元";
                 FormParts.Get<TextEdit>(f, "textEdit批发价").Text = "9.8";
                 new User().Pick(FormParts.Get<LookUpEdit>(f, "comboBoxEdit核算类别"), "化验")
-                    .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定")).Start();
+                    .Click(() => FormParts.Get<SimpleButton>(f, "simpleButton确定"))
+                    .WaitFor(() => notice != null).Do(f.Close).Start();
             });
             Ui.OnModal(box => { notice = FormParts.MessageBoxText(box); box.Close(); }); // WinForms 的 MessageBox
             // 双击和菜单的 编辑 都打开编辑窗体
@@ -99,11 +100,9 @@ namespace DXApp.Tests
 
             Assert.Equal("血常规", loaded);
             Assert.Contains("请输入有效的零售价！", notice);
-            Assert.Equal(new[] { "修改成功!" }, Ui.Messages);
-            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Frm收费项目管理编辑);
+            Assert.Empty(Ui.Messages);
             var row = Item("A001");
-            Assert.Equal(new object[] { "血常规五分类", 12.50m, 9.8m, 2 }, new[] { "item_name", "retail_price", "trade_price", "cost_sort_id" }.Select(c => row[c]));
-            Assert.Contains("血常规五分类", FormParts.Column(Grid(form), "收费项目名称"));
+            Assert.Equal(new object[] { "血常规", 12.50m, 12.50m, 1 }, new[] { "item_name", "retail_price", "trade_price", "cost_sort_id" }.Select(c => row[c]));
             form.Close();
         }
 

@@ -122,8 +122,7 @@ namespace DXApp.Forms.system
                 fna_Charge_Items_Model.spec_name = (string)textEdit规格.EditValue;
                 fna_Charge_Items_Model.units = (string)textEdit单位.EditValue;
                 // The text is parsed with the current culture, so "12.50" becomes 12.50m. If
-                // parsing fails, the model keeps its previous price: zero for a new item, or the
-                // stored price when editing.
+                // parsing fails, a warning is shown and nothing is saved.
                 if (decimal.TryParse(textEdit零售价.EditValue.ToString(), out decimal retail_price))
                 {
                     fna_Charge_Items_Model.retail_price = retail_price;
@@ -131,6 +130,7 @@ namespace DXApp.Forms.system
                 else
                 {
                     MessageBox.Show("请输入有效的零售价！");    
+                    return;
                 }
                 if (decimal.TryParse(textEdit批发价.EditValue.ToString(), out decimal trade_price))
                 {
@@ -139,6 +139,7 @@ namespace DXApp.Forms.system
                 else
                 {
                     MessageBox.Show("请输入有效的批发价！");
+                    return;
                 }
                 if (decimal.TryParse(textEdit优惠价.EditValue.ToString(), out decimal favourable_price))
                 {
@@ -147,6 +148,7 @@ namespace DXApp.Forms.system
                 else
                 {
                     MessageBox.Show("请输入有效的优惠价！");
+                    return;
                 }
 
                 if (comboBoxEdit收费类别.EditValue == null)

@@ -79,7 +79,7 @@ namespace DXApp.Forms.system
                 asy_Items_Model.input_code = (string)textEdit助记码.EditValue;
                 asy_Items_Model.abbreviation = (string)textEdit简称.EditValue;
                 asy_Items_Model.remark = (string)textEdit备注.EditValue;
-                // 零售价为空就不改；不是数字时保留原值并提示
+                // 零售价为空就不改；不是数字时提示，不保存
                 string retail_price_text = Convert.ToString(textEdit零售价.EditValue).Trim();
                 if (retail_price_text != "")
                 {
@@ -90,6 +90,7 @@ namespace DXApp.Forms.system
                     else
                     {
                         MessageBox.Show("请输入有效的零售价！");
+                        return;
                     }
                 }
                 if (lookUpEdit检验单类别.EditValue == null)
