@@ -139,7 +139,7 @@ namespace Models.valvanix
            /// Default:
            /// Nullable:True
            /// </summary>           
-           public bool trans_flag {get;set;}
+           public bool? trans_flag {get;set;}
 
     }
 }
