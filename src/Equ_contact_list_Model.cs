@@ -11,13 +11,13 @@ namespace Models.valvanix
     public class Equ_contact_list_Model
     {
         /// <summary>
-        /// No column carries IsPrimaryKey, so SqlSugar updates and deletes by entity have no key to
-        /// match on.
+        /// contact_no carries IsPrimaryKey, so SqlSugar updates and deletes by entity match on it.
         /// </summary>
         public Equ_contact_list_Model()
         {
         }
 
+        [SugarColumn(IsPrimaryKey = true)]
         public string contact_no { get; set; }
 
         /// <summary>
