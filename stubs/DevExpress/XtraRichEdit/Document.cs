@@ -199,7 +199,7 @@ namespace DevExpress.XtraRichEdit.API.Native
             _edit = edit;
             Tables = new TableCollection(this);
             Reset();
-            _edit.SelectionChanged += (s, e) => { if (IsDocumentProtected) _edit.ReadOnly = !InPermission(); };
+            _edit.SelectionChanged += (s, e) => ApplyProtection();
         }
 
         public DocumentRange Range => new DocumentRange(0, _edit.TextLength);
@@ -216,13 +216,13 @@ namespace DevExpress.XtraRichEdit.API.Native
         public void Protect(string password)
         {
             IsDocumentProtected = true;
-            _edit.ReadOnly = !InPermission();
+            ApplyProtection();
         }
 
         public void Unprotect()
         {
             IsDocumentProtected = false;
-            _edit.ReadOnly = false;
+            ApplyProtection();
         }
 
         public RangePermissionCollection BeginUpdateRangePermissions() => new RangePermissionCollection(this, _permissions);
@@ -231,10 +231,11 @@ namespace DevExpress.XtraRichEdit.API.Native
         public void EndUpdateRangePermissions(RangePermissionCollection permissions)
         {
             _permissions = permissions.ToList();
-            if (IsDocumentProtected) _edit.ReadOnly = !InPermission();
+            ApplyProtection();
         }
 
-        bool InPermission() => _permissions.Any(p => p.Range.StartOffset <= _edit.SelectionStart
+        /// <summary>Read-only while protected, unless the selection lies inside a permitted range.</summary>
+        void ApplyProtection() => _edit.ReadOnly = IsDocumentProtected && !_permissions.Any(p => p.Range.StartOffset <= _edit.SelectionStart
             && _edit.SelectionStart + _edit.SelectionLength <= p.Range.StartOffset + p.Range.LengthValue);
 
         public void BeginUpdate() => _edit.BeginUpdate();
@@ -303,7 +304,7 @@ namespace DevExpress.XtraRichEdit.API.Native
             ParagraphStyles = new ParagraphStyleCollection();
             Sections = new SectionCollection();
             IsDocumentProtected = false;
-            _edit.ReadOnly = false;
+            ApplyProtection();
         }
 
         internal DocumentRange Track(DocumentRange range)
