@@ -174,7 +174,7 @@ namespace Models.valvanix
         /// <summary>
         /// 输液状态。 0 - 未调配；1 - 部分完成；2 - 已完成；空 - 非输液医嘱。
         /// </summary>
-        public int infusion_status { get; set; }
+        public int? infusion_status { get; set; }
 
         /// <summary>
         /// 输液调配人

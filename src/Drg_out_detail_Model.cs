@@ -116,7 +116,7 @@ namespace Models.valvanix
            /// Default:
            /// Nullable:True
            /// </summary>           
-           public DateTime  product_date {get;set;}
+           public DateTime? product_date {get;set;}
 
            /// <summary>
            /// Desc:生产厂家
@@ -137,7 +137,7 @@ namespace Models.valvanix
            /// Default:
            /// Nullable:True
            /// </summary>           
-           public DateTime  expire_date {get;set;}
+           public DateTime? expire_date {get;set;}
 
            /// <summary>
            /// Desc:包装数量

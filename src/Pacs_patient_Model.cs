@@ -56,7 +56,7 @@ namespace Models.valvanix
         /// <summary>
         /// 身高
         /// </summary>
-        public double height { get; set; }
+        public double? height { get; set; }
 
         /// <summary>
         /// 怀孕状态

@@ -9,8 +9,8 @@ namespace Models.valvanix
     public class Pacs_report_Model
     {
         /// <summary>
-        /// Reports keyed on patient_id alone, so this mapping treats one report per patient id as
-        /// unique, and study_no is not part of the key. status runs from -1 to 3, and scan_sort_id
+        /// Reports are keyed on patient_id and study_no, so each study of a patient has its own
+        /// report. status runs from -1 to 3, and scan_sort_id
         /// from 0 to 2, with the meanings given on each field. Review, critical-value and extension
         /// fields are all nullable, so a new report can be saved with only the key set.
         /// </summary>
@@ -26,6 +26,7 @@ namespace Models.valvanix
         /// <summary>
         /// 检验号
         /// </summary>
+        [SugarColumn(IsPrimaryKey = true)]
         public string study_no { get; set; }
 
         /// <summary>
