@@ -26,21 +26,22 @@ namespace Utility
                 int rowCount = 0;
                 bool firstRow = true;
                 //读取流
-                StreamReader sr = new StreamReader(fileName, System.Text.Encoding.GetEncoding("GB2312"));
+                using StreamReader sr = new StreamReader(fileName, System.Text.Encoding.GetEncoding("GB2312"));
 
                 //记录每次读取的一行记录
                 string strLine = "";
                 while ((strLine = sr.ReadLine()) != null)
                 {
-                    // Splits on every comma. Quoted fields that contain commas become separate
-                    // values.
-                    string[] arry = strLine.Split(',');
+                    // 引号里的换行属于字段，接上下一行
+                    while (strLine.Count(c => c == '"') % 2 == 1 && sr.Peek() >= 0)
+                        strLine += "\n" + sr.ReadLine();
+                    string[] arry = SplitCSVLine(strLine);
                     //创建列
                     if (firstRow)
                     {
                         firstRow = false;
-                        // The column count is fixed by the first line. Shorter later lines throw,
-                        // and longer ones are cut.
+                        // The column count is fixed by the first line. Shorter later lines leave
+                        // the rest of the row empty, and longer ones are cut.
                         rowCount = arry.Length;
 
                         int columnCount = 0;
@@ -55,7 +56,7 @@ namespace Utility
                     }
 
                     DataRow dr = dt.NewRow();
-                    for (int i = 0; i < rowCount; i++)
+                    for (int i = 0; i < rowCount && i < arry.Length; i++)
                     {
                         dr[i] = arry[i];
                     }
@@ -69,6 +70,36 @@ namespace Utility
             {
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// 按 CSV 规则拆分一行：引号里的逗号不拆开，两个引号是一个引号
+        /// </summary>
+        private static string[] SplitCSVLine(string line)
+        {
+            List<string> fields = new List<string>();
+            StringBuilder field = new StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                char c = line[i];
+                if (quoted && c == '"' && i + 1 < line.Length && line[i + 1] == '"')
+                {
+                    field.Append('"');
+                    i++;
+                }
+                else if (c == '"')
+                    quoted = !quoted;
+                else if (c == ',' && !quoted)
+                {
+                    fields.Add(field.ToString());
+                    field.Clear();
+                }
+                else
+                    field.Append(c);
+            }
+            fields.Add(field.ToString());
+            return fields.ToArray();
         }
 
         /// <summary>
@@ -94,7 +125,7 @@ namespace Utility
             try
             {
                 // Written in GB2312, the encoding OpenCSVFile reads.
-                System.IO.StreamWriter fileStrm = new System.IO.StreamWriter(new System.IO.FileStream(path, System.IO.FileMode.CreateNew), System.Text.Encoding.GetEncoding("GB2312"));
+                using System.IO.StreamWriter fileStrm = new System.IO.StreamWriter(new System.IO.FileStream(path, System.IO.FileMode.CreateNew), System.Text.Encoding.GetEncoding("GB2312"));
 
 
                 foreach (System.Data.DataRow row in dt.Rows)
@@ -102,9 +133,12 @@ namespace Utility
                     rowValueString.Remove(0, rowValueString.Length);
                     for (column = 0; column <= dt.Columns.Count - 1; column++)
                     {
-                        // Values are written as they are, with no quoting, so commas inside values
-                        // shift the columns. No header row is written.
-                        rowValueString.Append(row[column].ToString());
+                        // A value with a comma, a quote or a line break is quoted, and its quotes
+                        // are doubled. No header row is written.
+                        string value = row[column].ToString();
+                        if (value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0)
+                            value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                        rowValueString.Append(value);
                         rowValueString.Append(",");
                     }
 

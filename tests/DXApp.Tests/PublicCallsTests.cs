@@ -48,15 +48,24 @@ namespace DXApp.Tests
             dt.Columns.Add("b");
             dt.Rows.Add("血常规", "10");
             dt.Rows.Add("x2", "20");
+            dt.Rows.Add("甲,乙", "说\"好\"\n第二行");
             string path = Path.Combine(Path.GetTempPath(), "dxapp_csv_test.csv");
             CSVHelper.ExportToSvc(dt, path);
             CSVHelper.ExportToSvc(dt, path); // 已存在的文件先删掉再写
 
             DataTable back = CSVHelper.OpenCSVFile(path);
             Assert.Equal(new[] { "1", "2" }, back.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Equal(2, back.Rows.Count);
+            Assert.Equal(3, back.Rows.Count);
             Assert.Equal("血常规", back.Rows[0]["1"]);
             Assert.Equal("20", back.Rows[1]["2"]);
+            Assert.Equal(new object[] { "甲,乙", "说\"好\"\n第二行" }, back.Rows[2].ItemArray);
+            using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { } // 读完文件就关了
+
+            // 别处来的 CSV：引号里的逗号和引号；短行其余列为空
+            File.WriteAllText(path, "\"a,b\",\"c\"\"d\"\ne\n", System.Text.Encoding.GetEncoding("GB2312"));
+            back = CSVHelper.OpenCSVFile(path);
+            Assert.Equal(new object[] { "a,b", "c\"d" }, back.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "e", DBNull.Value }, back.Rows[1].ItemArray);
         }
 
         [Fact]
