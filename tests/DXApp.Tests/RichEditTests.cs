@@ -94,12 +94,12 @@ namespace DXApp.Tests
   <sections><section>
     <header><items><item text_style=""1"" para_style=""1"">某某医院门诊病历&#10;</item></items></header>
     <page><items><item text_style=""2bold"" para_style=""3"">2026年主诉：头痛&#10;</item></items></page>
-    <footer><items><item text_style=""1"">医生：李四</item></items></footer>
+    <footer><items><item text_style=""1"">医生：李四{签名}\</item></items></footer>
   </section></sections>
 </emr>";
             var edit = new RichEditControl();
             new EmrXmlToRtfConverter(edit, xml);
-            Assert.Equal(new[] { "某某医院门诊病历", "2026年主诉：头痛", "医生：李四" }, edit.Text.Split('\n'));
+            Assert.Equal(new[] { "某某医院门诊病历", "2026年主诉：头痛", @"医生：李四{签名}\" }, edit.Text.Split('\n'));
             var header = At(edit, "某某医院门诊病历");
             Assert.Equal(("DejaVu Sans", 10f, false, Color.FromArgb(0, 0, 255), HorizontalAlignment.Center),
                 (header.font.Name, header.font.Size, header.font.Bold, header.color, header.align));

@@ -46,8 +46,9 @@ namespace DevExpress.XtraRichEdit
         }
 
         /// <summary>
-        /// Reads RTF. Text that is not ASCII (UTF-8 in the stream) is turned into \uN? escapes,
-        /// the only form of Unicode the RichTextBox's RTF reader takes.
+        /// Reads RTF. Bytes that are not ASCII are read in the \ansicpgN code page the header
+        /// declares (UTF-8 when it declares none) and turned into \uN? escapes, the only form of
+        /// Unicode the RichTextBox's RTF reader takes.
         /// </summary>
         public void LoadDocument(Stream stream, DocumentFormat format)
         {
@@ -56,7 +57,9 @@ namespace DevExpress.XtraRichEdit
             var bytes = new MemoryStream();
             stream.CopyTo(bytes);
             string rtf;
-            try { rtf = new UTF8Encoding(false, true).GetString(bytes.ToArray()); }
+            var codePage = System.Text.RegularExpressions.Regex.Match(Encoding.ASCII.GetString(bytes.ToArray()), @"\\ansicpg(\d+)");
+            if (codePage.Success) rtf = Encoding.GetEncoding(int.Parse(codePage.Groups[1].Value)).GetString(bytes.ToArray());
+            else try { rtf = new UTF8Encoding(false, true).GetString(bytes.ToArray()); }
             catch (DecoderFallbackException) { rtf = Encoding.GetEncoding(28591).GetString(bytes.ToArray()); }
             if (rtf.Length > 0 && rtf[0] == '\uFEFF') rtf = rtf.Substring(1);
 

@@ -27,26 +27,31 @@ namespace DXApp.Common.RichEditUtils
 
         public void LoadEMR(string xmlContent)
         {
-            XmlDocument doc = new XmlDocument();
-            doc.LoadXml(xmlContent);
-
-            // Clears whatever the control already holds before the new content is appended.
-            _richEdit.Document.Delete(_richEdit.Document.Range);
-
-            // 解析样式
-            ParseStyles(doc.SelectSingleNode("//style"));
-
-            // 解析页面内容
-            var sections = doc.SelectSingleNode("//sections");
-            foreach (XmlNode section in sections.ChildNodes)
+            try
             {
-                ParseSection(section);
-            }
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(xmlContent);
 
-            // Closes the BeginUpdate opened in the constructor. Calling LoadEMR twice ends the
-            // update twice.
-            _richEdit.EndUpdate();
-            _richEdit.Refresh();
+                // Clears whatever the control already holds before the new content is appended.
+                _richEdit.Document.Delete(_richEdit.Document.Range);
+
+                // 解析样式
+                ParseStyles(doc.SelectSingleNode("//style"));
+
+                // 解析页面内容
+                var sections = doc.SelectSingleNode("//sections");
+                foreach (XmlNode section in sections.ChildNodes)
+                {
+                    ParseSection(section);
+                }
+            }
+            finally
+            {
+                // Closes the BeginUpdate opened in the constructor, also when parsing throws.
+                // Calling LoadEMR twice ends the update twice.
+                _richEdit.EndUpdate();
+                _richEdit.Refresh();
+            }
         }
         /// <summary>
         /// 解析样式

@@ -144,7 +144,8 @@ namespace DXApp.Common.RichEditUtils
             rtfBuilder.Append("}");
 
             // 加载到RichEdit
-            _richEdit.LoadDocument(new MemoryStream(Encoding.UTF8.GetBytes(rtfBuilder.ToString())), DevExpress.XtraRichEdit.DocumentFormat.Rtf);
+            // 按头部声明的代码页 936 写出字节
+            _richEdit.LoadDocument(new MemoryStream(Encoding.GetEncoding(936).GetBytes(rtfBuilder.ToString())), DevExpress.XtraRichEdit.DocumentFormat.Rtf);
         }
 
         private void ProcessSection(XmlNode section, StringBuilder content)
@@ -160,9 +161,8 @@ namespace DXApp.Common.RichEditUtils
             {
                 ApplyParaStyle(item, content);
                 ApplyTextStyle(item, content);
-                // Item text is appended without escaping, so a backslash or brace in the text is
-                // read as RTF syntax.
-                content.Append(item.InnerText.Replace("\n", @"\par "));
+                // 反斜杠和花括号先转义，文字里的它们不当作 RTF 语法
+                content.Append(EscapeRtf(item.InnerText).Replace("\n", @"\par "));
             }
 
             // 处理页脚
@@ -177,7 +177,7 @@ namespace DXApp.Common.RichEditUtils
             {
                 ApplyParaStyle(item, content);
                 ApplyTextStyle(item, content);
-                content.Append(item.InnerText.Replace("\n", @"\par "));
+                content.Append(EscapeRtf(item.InnerText).Replace("\n", @"\par "));
             }
         }
 
@@ -204,6 +204,11 @@ namespace DXApp.Common.RichEditUtils
             if (string.IsNullOrEmpty(colorStr)) return "0"; // 默认色
             // A,R,G,B 在颜色表里的序号（表的第 0 项是默认色）
             return (_colorPalette.IndexOf(ParseColor2(colorStr)) + 1).ToString();
+        }
+
+        private static string EscapeRtf(string text)
+        {
+            return text.Replace(@"\", @"\\").Replace("{", @"\{").Replace("}", @"\}");
         }
 
         private int GetFontIndex(string fontFamily)
