@@ -7,6 +7,76 @@
 
 SET NAMES utf8mb4;
 
+-- asy_instrument_report_master: Asy_instrument_report_master_Model (Asy_instrument_report_master_Model.cs)
+CREATE TABLE `asy_instrument_report_master` (
+  `instrument_id` INT NOT NULL,
+  `report_date` DATETIME NOT NULL,
+  `sample_id` VARCHAR(100) NOT NULL,
+  `assay_no` VARCHAR(100) NULL,
+  `barcode` VARCHAR(100) NULL,
+  `specimen_id` INT NULL,
+  `patient_source` INT NULL,
+  `hosp_pkno` VARCHAR(100) NULL,
+  `card_no` VARCHAR(100) NULL,
+  `patient_no` VARCHAR(100) NULL,
+  `case_no` VARCHAR(100) NULL,
+  `patient_name` VARCHAR(100) NULL,
+  `sex` VARCHAR(100) NULL,
+  `age` INT NULL,
+  `fare_identity` VARCHAR(100) NULL,
+  `company_id` INT NULL,
+  `diagnose_name` VARCHAR(100) NULL,
+  `person_no` VARCHAR(100) NULL,
+  `bed_name` VARCHAR(100) NULL,
+  `input_code` VARCHAR(100) NULL,
+  `address` VARCHAR(100) NULL,
+  `ih_department_id` INT NULL,
+  `department_id` INT NULL,
+  `doctor_id` INT NULL,
+  `priority_indicator` INT NULL,
+  `assay_cause` VARCHAR(100) NULL,
+  `status` INT NULL,
+  `print_flag` TINYINT(1) NULL,
+  `warning_flag` TINYINT(1) NULL,
+  `operate_date` DATETIME NULL,
+  `operator_id` INT NULL,
+  `check_date` DATETIME NULL,
+  `check_operator_id` INT NULL,
+  `send_report_date` DATETIME NULL,
+  `send_report_operator_id` INT NULL,
+  `apply_date` DATETIME NULL,
+  `receive_operator_id` INT NULL,
+  `receive_date` DATETIME NULL,
+  `proc_department_id` INT NULL,
+  `alarm_status` INT NULL,
+  PRIMARY KEY (`instrument_id`, `report_date`, `sample_id`)
+);
+
+-- asy_instrument_report_detail: Asy_instrument_report_detail_Model (Asy_instrument_report_detail_Model.cs)
+CREATE TABLE `asy_instrument_report_detail` (
+  `instrument_id` INT NOT NULL,
+  `report_date` DATETIME NOT NULL,
+  `sample_id` VARCHAR(100) NOT NULL,
+  `order_sort` INT NOT NULL,
+  `item_no` VARCHAR(100) NOT NULL,
+  `interface_no` VARCHAR(100) NOT NULL,
+  `english_name` VARCHAR(100) NULL,
+  `item_name` VARCHAR(100) NULL,
+  `result_value` VARCHAR(100) NULL,
+  `od_value` VARCHAR(100) NULL,
+  `sco_value` VARCHAR(100) NULL,
+  `value_type_id` INT NULL,
+  `result_unit` VARCHAR(100) NULL,
+  `result_flag` INT NULL,
+  `normal_up` DOUBLE NULL,
+  `normal_down` DOUBLE NULL,
+  `normal_print` VARCHAR(100) NULL,
+  `old_od_value` VARCHAR(100) NULL,
+  `old_result_value` VARCHAR(100) NULL,
+  `old_sco_value` VARCHAR(100) NULL,
+  PRIMARY KEY (`instrument_id`, `report_date`, `sample_id`, `order_sort`, `item_no`, `interface_no`)
+);
+
 -- asy_instrument_sorts: Asy_instrument_sorts_Model (Asy_instrument_sorts_Model.cs)
 CREATE TABLE `asy_instrument_sorts` (
   `instrument_sort_id` INT NOT NULL AUTO_INCREMENT,

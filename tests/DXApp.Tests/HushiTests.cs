@@ -19,7 +19,7 @@ namespace DXApp.Tests
         {
             Ui.Reset();
             TestDb.Clear("bse_department", "bse_fare_identity", "ps_persons", "bse_recipe_sorts", "pt_inhouse_list", "pt_outhouse_list",
-                "da_order_list", "fna_charge_list", "emr_file_list", "pacs_study");
+                "da_order_list", "fna_charge_list", "emr_file_list", "pacs_study", "asy_instrument_report_master", "asy_instrument_report_detail");
             TestDb.Exec("INSERT INTO bse_department (serial_no, department_name, functions) VALUES (10,'内科病区',32),(20,'外科病区',32),(30,'内科',1)");
             TestDb.Exec("INSERT INTO bse_fare_identity (pk_id, fare_identity_name) VALUES (1,'自费'),(2,'职工医保')");
             TestDb.Exec("INSERT INTO ps_persons (person_id, person_name) VALUES (7,'王医生')");
@@ -44,6 +44,10 @@ namespace DXApp.Tests
                     new { no, title = "入院记录" + no, t = Today.AddDays(-2) });
                 TestDb.Exec(@"INSERT INTO pacs_study (study_id, study_instance_uid, patient_id, patient_no, modality, ris_status, study_date)
                               VALUES (@id, @id, @no, @no, 'CT', 5, @t)", new { id = "S" + no, no, t = Today.AddDays(-1) });
+                TestDb.Exec(@"INSERT INTO asy_instrument_report_master (instrument_id, report_date, sample_id, patient_no, status) VALUES (1, @t, @id, @no, 3)",
+                    new { id = "L" + no, no, t = Today.AddDays(-1) });
+                TestDb.Exec(@"INSERT INTO asy_instrument_report_detail (instrument_id, report_date, sample_id, order_sort, item_no, interface_no, item_name, result_value)
+                              VALUES (1, @t, @id, 1, 'WBC', 'WBC', @item, '6.5')", new { id = "L" + no, item = "白细胞" + no, t = Today.AddDays(-1) });
                 Charge(no, "C1", 1, "阿莫西林" + no, 10m);
             }
             Charge("O1", "C2", 1, "头孢", 20m);
@@ -134,6 +138,9 @@ namespace DXApp.Tests
             keywords.EditValue = "QJ";  // 助记码
             search.PerformClick();
             Assert.Equal(new[] { "钱九" }, FormParts.Column(chuyuan, "姓名"));
+
+            // 清空日期再查询：提示先选日期
+            Assert.Equal("请先选择开始和结束日期！", User.ClearDateAndQuery(form.Controls.Find("dateEditStart", true)[0], search));
         }
 
         [Fact]
@@ -156,6 +163,7 @@ namespace DXApp.Tests
             Assert.Equal(new[] { "阿莫西林Z1", "尿常规" }, FormParts.Column(View("gridControlFeiyong"), "收费项目"));
             Assert.Equal(new[] { "入院记录Z1" }, FormParts.Column(View("gridControlEmr"), "病历名称"));
             Assert.Equal(new[] { "SZ1" }, FormParts.Column(View("gridControlPacs"), "检查号"));
+            Assert.Equal(new[] { "白细胞Z1" }, FormParts.Column(View("gridControlLis"), "项目名称"));
             Assert.Equal(0, View("gridControlDrg").RowCount);
         }
 
@@ -174,6 +182,7 @@ namespace DXApp.Tests
             Assert.Equal(3, View("gridControlFeiyong").RowCount);
             Assert.Equal(new[] { "入院记录O1" }, FormParts.Column(View("gridControlEmr"), "病历名称"));
             Assert.Equal(new[] { "SO1" }, FormParts.Column(View("gridControlPacs"), "检查号"));
+            Assert.Equal(new[] { "白细胞O1" }, FormParts.Column(View("gridControlLis"), "项目名称"));
             var drg = View("gridControlDrg");
             Assert.Equal(new[] { "化验费", "西药费" }, FormParts.Column(drg, "收费类别"));
             Assert.Equal(new[] { 50m, 30m }, FormParts.Column(drg, "金额").Select(decimal.Parse));

@@ -84,6 +84,10 @@ namespace DXApp.Tests
             Assert.Equal(new[] { "李四" }, FormParts.Column(view, "患者姓名"));
             name.EditValue = "";
 
+            // 清空日期再查询：提示先选日期
+            Assert.Equal("请先选择开始和结束日期！", User.ClearDateAndQuery(start, query));
+            start.EditValue = Today;
+
             // 其他时间类别不按日期过滤
             radio.EditValue = "全部";
             query.PerformClick();
@@ -132,9 +136,11 @@ namespace DXApp.Tests
             Square("S2", "ZY2", 1, settled.AddHours(1), "基本医疗保险统筹基金支出:100.00个人账户支出:0");
             Square("S3", "ZY3", 1, DateTimeHelper.GetLastMonth().startDate, "");
             Square("S4", "ZY4", 2, settled, "");
-            Charge("C1", "ZY1", "张三", "ZS", Today, 30m, sortId: 1);
-            Charge("C2", "ZY1", "张三", "ZS", Today.AddHours(1), 20m, sortId: 1);
-            Charge("C3", "ZY1", "张三", "ZS", Today, 100m, sortId: 2);
+            Square("S0", "ZY1", 1, DateTimeHelper.GetLastMonth().startDate.AddHours(1), ""); // 张三上月还有一次结算
+            Charge("C1", "ZY1", "张三", "ZS", Today, 30m, sortId: 1, squareNo: "S1");
+            Charge("C2", "ZY1", "张三", "ZS", Today.AddHours(1), 20m, sortId: 1, squareNo: "S1");
+            Charge("C3", "ZY1", "张三", "ZS", Today, 100m, sortId: 2, squareNo: "S1");
+            Charge("C0", "ZY1", "张三", "ZS", Today.AddDays(-40), 70m, sortId: 1, squareNo: "S0");
 
             var syncContext = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -176,11 +182,17 @@ namespace DXApp.Tests
                 Assert.Equal(new[] { "李四" }, FormParts.Column(view, "姓名"));
                 FormParts.Get<TextEdit>(form, "textEditPatientName").EditValue = "";
 
-                // 上月：只有上月结算的那位
+                // 上月：上月结算的两次，各只带该次结算的费用
                 FormParts.Get<DateEdit>(form, "textEditTimeStart").EditValue = DateTimeHelper.GetLastMonth().startDate;
                 FormParts.Get<DateEdit>(form, "textEditTimeEnd").EditValue = DateTimeHelper.GetLastMonth().endDate;
                 Run();
-                Assert.Equal(new[] { "王五" }, FormParts.Column(view, "姓名"));
+                Assert.Equal(new[] { "王五", "张三" }, FormParts.Column(view, "姓名"));
+                Assert.Equal(70m, Convert.ToDecimal(view.GetRowCellValue(1, "化验费")));
+
+                // 清空日期再查询：提示先选日期，进度面板不留着
+                Assert.Equal("请先选择开始和结束日期！", User.ClearDateAndQuery(FormParts.Get<DateEdit>(form, "textEditTimeStart"), FormParts.Get<SimpleButton>(form, "simpleButton1")));
+                Assert.False(panel.Visible);
+                FormParts.Get<DateEdit>(form, "textEditTimeStart").EditValue = DateTimeHelper.GetLastMonth().startDate;
 
                 // 查询出错：提示查询失败，表格为空，进度面板隐藏
                 string message = null;

@@ -192,6 +192,16 @@ namespace DXApp.Tests
                 return new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
             }).WaitFor(() => !edit.IsPopupOpen);
 
+        /// <summary>清空日期框 date 再点 query，等弹出的提示框，返回它的文字。</summary>
+        public static string ClearDateAndQuery(Control date, Control query)
+        {
+            string message = null;
+            Ui.OnModal(box => { message = FormParts.MessageBoxText(box); box.Close(); });
+            new User().Click(() => date).Key("ctrl+a").Key("BackSpace").Click(() => query).Start();
+            FormParts.WaitFor(() => message != null);
+            return message;
+        }
+
         /// <summary>打开的下拉窗口里的控件（查找框、下拉表格）。</summary>
         public static T Popup<T>(PopupBaseEdit edit) where T : Control
         {

@@ -95,6 +95,8 @@ namespace DXApp.Tests
             // 结束日期是零点：那一整天的结算都列出
             ((DateEdit)form.Controls.Find("dateEditEnd", true)[0]).EditValue = Today.AddDays(-1);
             Assert.Equal(new[] { "张三", "李四" }.OrderBy(n => n), Search("", "gridControl患者"));
+            // 清空日期再查询：提示先选日期
+            Assert.Equal("请先选择开始和结束日期！", User.ClearDateAndQuery(form.Controls.Find("dateEditEnd", true)[0], form.Controls.Find("simpleButton查询", true)[0]));
         }
 
         [Fact]

@@ -81,6 +81,10 @@ namespace DXApp.Forms.hushi
         /// </summary>
         private void simpleButtonSearch_Click(object sender, EventArgs e)
         {
+            if (dateEditStart.EditValue == null || dateEditEnd.EditValue == null) {
+                MessageBox.Show("请先选择开始和结束日期！");
+                return;
+            }
             starttime = (DateTime)(dateEditStart.EditValue);
             endtime = ((DateTime)dateEditEnd.EditValue).Date.AddDays(1);
             // A null or empty keyword adds no name filter in getPatientDataChuyuan.
@@ -342,6 +346,7 @@ namespace DXApp.Forms.hushi
             frmHuanzheFeiyong.FillDataGridView(patient_no); // 费用
             frmHuanzheYizhu.FillDataGridView(patient_no); //医嘱
             frmHuanzheEmr.FillDataGridView(patient_no); //病例
+            frmHuanzheLis.FillDataGridView(patient_no); //检验
             frmHuanzhePacs.FillDataGridView(patient_no); //检查
             setPatientTopInfo(patient_no, "在院");
         }
@@ -490,6 +495,7 @@ namespace DXApp.Forms.hushi
             frmHuanzheFeiyong.FillDataGridView(patient_no);
             frmHuanzheYizhu.FillDataGridView(patient_no);
             frmHuanzheEmr.FillDataGridView(patient_no);
+            frmHuanzheLis.FillDataGridView(patient_no);
             frmHuanzhePacs.FillDataGridView(patient_no);
 
             // Unlike the in-house handler, this one also fills the DRG tab before the header is

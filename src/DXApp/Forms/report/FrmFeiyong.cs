@@ -48,8 +48,11 @@ namespace DXApp.Forms.report
             // This string must match a radio item value exactly. Only "记账日期" and "结算日期" add a time
             // filter; any other value returns rows for all dates.
             time_type = radioGroupTimeType.EditValue.ToString();
-            // The casts assume both DateEdits hold a DateTime. An empty editor would make the cast
-            // throw.
+            // The casts assume both DateEdits hold a DateTime, so an empty editor stops the query.
+            if (textEditTimeStart.EditValue == null || textEditTimeEnd.EditValue == null) {
+                MessageBox.Show("请先选择开始和结束日期！");
+                return;
+            }
             starttime = (DateTime)textEditTimeStart.EditValue;
             endtime = (DateTime)textEditTimeEnd.EditValue;
 

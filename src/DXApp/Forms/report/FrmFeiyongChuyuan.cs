@@ -48,9 +48,11 @@ namespace DXApp.Forms.report
         /// </summary>
         public async Task GetDataGridView()
         {
+            if (textEditTimeStart.EditValue == null || textEditTimeEnd.EditValue == null) {
+                MessageBox.Show("请先选择开始和结束日期！");
+                return;
+            }
             progressPanel1.Visible = true;
-            // These casts throw if a date box is cleared, because EditValue is then null. The
-            // throw happens before the try block, so the progress panel is left showing.
             starttime = (DateTime)textEditTimeStart.EditValue;
             endtime = (DateTime)textEditTimeEnd.EditValue;
             patient_no = textEditPatientNo.Text.Trim();
@@ -149,7 +151,7 @@ namespace DXApp.Forms.report
                         left join pt_froms e on d.pt_from_id = e.pt_from_id
                         left join fna_square_list f on a.patient_no = f.patient_no
                         left join bse_fare_identity g on a.fare_identity = g.pk_id
-                        left join fna_charge_list h on a.patient_no = h.patient_no
+                        left join fna_charge_list h on a.patient_no = h.patient_no and h.square_no = f.square_no
                         left join bse_recipe_sorts i on h.fare_sort_id = i.recipe_sort_id
                         left join bse_department  j on serial_no=d.department_id
                         left join bse_department k on k.serial_no=a.ih_department_id

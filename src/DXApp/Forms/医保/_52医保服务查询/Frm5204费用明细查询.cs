@@ -46,6 +46,10 @@ namespace DXApp.Forms.医保._52医保服务查询
         {
             // EditValue is cast directly, so both date boxes must hold a value. The end bound is
             // the start of the day after the chosen end date, so the whole end day is listed.
+            if (dateEditStart.EditValue == null || dateEditEnd.EditValue == null) {
+                MessageBox.Show("请先选择开始和结束日期！");
+                return;
+            }
             starttime = (DateTime)dateEditStart.EditValue;
             endtime = ((DateTime)dateEditEnd.EditValue).Date.AddDays(1);
             // Surrounding spaces are trimmed, so a keyword of only spaces counts as empty and
