@@ -56,11 +56,12 @@ namespace DevExpress.XtraRichEdit
                 throw new NotSupportedException("Only RTF documents can be loaded: " + format);
             var bytes = new MemoryStream();
             stream.CopyTo(bytes);
+            byte[] data = bytes.ToArray();
             string rtf;
-            var codePage = System.Text.RegularExpressions.Regex.Match(Encoding.ASCII.GetString(bytes.ToArray()), @"\\ansicpg(\d+)");
-            if (codePage.Success) rtf = Encoding.GetEncoding(int.Parse(codePage.Groups[1].Value)).GetString(bytes.ToArray());
-            else try { rtf = new UTF8Encoding(false, true).GetString(bytes.ToArray()); }
-            catch (DecoderFallbackException) { rtf = Encoding.GetEncoding(28591).GetString(bytes.ToArray()); }
+            var codePage = System.Text.RegularExpressions.Regex.Match(Encoding.ASCII.GetString(data), @"\\ansicpg(\d+)");
+            if (codePage.Success) rtf = Encoding.GetEncoding(int.Parse(codePage.Groups[1].Value)).GetString(data);
+            else try { rtf = new UTF8Encoding(false, true).GetString(data); }
+            catch (DecoderFallbackException) { rtf = Encoding.GetEncoding(28591).GetString(data); }
             if (rtf.Length > 0 && rtf[0] == '\uFEFF') rtf = rtf.Substring(1);
 
             var escaped = new StringBuilder(rtf.Length);
